@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using ERP54Reports.Models;
+using ERP54Reports.Models.SalesModel;
+using Microsoft.Data.SqlClient;
+using Microsoft.Extensions.Configuration;
+
+namespace ERP54Reports.Helpers
+{
+    public class SalesOrderReportHelper
+    {
+        private readonly IConfiguration _configuration;
+        private readonly Erp54DbContext _context;
+
+        public SalesOrderReportHelper(IConfiguration configuration, Erp54DbContext context)
+        {
+            _configuration = configuration;
+            _context = context;
+        }
+
+        public List<SalesMonthlyDayBook> GetSalesOrderMonthlyWiseDayBook(int decimalPlace, object filterData)
+        {
+            var monthlyDayBookList = new List<SalesMonthlyDayBook>();
+            try
+            {
+                // Each filter is a comma-separated list where empty entries are skipped. A
+                // non-numeric entry makes int.Parse throw, and the empty catch then returns an
+                // empty result.
+                var ccList = GetPropertyValue("CCIDValue",filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+                var mopList = GetPropertyValue("MOPValue",filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList();
+                var taxList = GetPropertyValue("TaxValue",filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+                var taxPercentList = GetPropertyValue("TaxPercentValue",filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+                var manufacturerList = GetPropertyValue("ManufacturerValue",filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+                var categoryList = GetPropertyValue("CategoryValue",filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+                var empList = GetPropertyValue("EmpValue", filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+                var FromDateStr = GetPropertyValue("ReportsFromtime", filterData);
+                var ToDateStr = GetPropertyValue("ReportsTotime", filterData);
+                // Both dates must parse. Otherwise the exception is swallowed and an empty list
+                // comes back.
+                if (!DateTime.TryParse(FromDateStr, out var fromDate) || !DateTime.TryParse(ToDateStr, out var toDate))
+                    throw new FormatException("Invalid date format in filter data.");
+
+                // An empty filter list matches every order. A non-empty list keeps only orders
+                // whose value is in it. The date range includes both ends.
+                var salesOrderQty = (from s in _context.Orders
+                                     join sq in _context.Vwstockqties on s.InvId equals sq.Itemid
+                                     where (!ccList.Any() || ccList.Contains((int)s.Ccid.Value))
+                                     && (!mopList.Any() || mopList.Contains(s.Mop.ToString()))
+                                     && (!taxList.Any() || taxList.Contains((int)s.TaxModeId))
+                                     && (!taxPercentList.Any() || taxPercentList.Contains((int)sq.Taxclassid.Value))
+                                     && (!manufacturerList.Any() || manufacturerList.Contains((int)sq.Mnfid))
+                                     && (!categoryList.Any() || categoryList.Contains((int)sq.Categoryid.Value))
+                                     && s.InvDate >= fromDate
+                                     && s.InvDate <= toDate
+                                     group s by new { Year = s.InvDate.Value.Year, Month = s.InvDate.Value.Month } into g
+                                     select new
+                                     {
+                                         Year = g.Key.Year,
+                                         Month = g.Key.Month,
+                                         TotalBillAmount = g.Sum(s => s.BillAmt)
+                                     })
+                 .OrderBy(x => x.Year)
+                 .ThenBy(x => x.Month)
+                 .ToList();
+
+                // This relies on the list being sorted by year and then month, so each entry is
+                // compared with the one just before it.
+                for (var i = 0; i < salesOrderQty.Count; i++)
+                {
+                    var current = salesOrderQty[i];
+                    // The previous entry is the previous month that has orders, not always the
+                    // calendar month before. A gap such as March to May compares May with March.
+                    var previous = (i > 0) ? salesOrderQty[i - 1] : null;
+
+                    // A null total on either side makes the difference null.
+                    var differenceBillAmount = previous == null ? null : (double?)Math.Round(Convert.ToDouble(current.TotalBillAmount - previous.TotalBillAmount), decimalPlace);
+                    // Percentage change is measured against the previous month's total: 100 to 125
+                    // gives 25, 200 to 150 gives -25. It is null for the first month and whenever
+                    // the previous total is zero, which avoids dividing by zero.
+                    var monthPercentage = (previous == null || previous.TotalBillAmount == 0) ? null : (double?)Math.Round(((Convert.ToDouble(current.TotalBillAmount - previous.TotalBillAmount) / Convert.ToDouble(previous.TotalBillAmount)) * 100), decimalPlace);
+
+                    monthlyDayBookList.Add(new SalesMonthlyDayBook
+                    {
+                        Year = current.Year,
+                        Month = new DateTime(current.Year, current.Month, 1).ToString("MMMM"),
+                        TotalBillAmount = current.TotalBillAmount == null ? null : (double?)Math.Round(Convert.ToDouble(current.TotalBillAmount), decimalPlace),
+                        BillAmountDifference = differenceBillAmount,
+                        BillAmountDifferencePercentage = monthPercentage
+                    });
+                }
+            }
+            catch (Exception)
+            {
+            }
+            return monthlyDayBookList;
+        }
+        private static string GetPropertyValue(string propertyName, object filterData)
+        {
+            // A missing filter object, a missing property or a null value becomes an empty string,
+            // which means that filter is not applied.
+            return filterData?.GetType().GetProperty(propertyName)?.GetValue(filterData)?.ToString() ?? string.Empty;
+        }
+    }
+}

@@ -1,0 +1,119 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Microsoft.EntityFrameworkCore;
+
+namespace ERP54Reports.Models
+{
+    /// <summary>
+    /// View for Opening Stock Report
+    /// </summary>
+    [Keyless]
+    public class VwopeningStockReportParIl
+    {
+        /// <summary>
+        /// This is identical in shape to VwopeningStockReportDes6e3. Keep the two in step.
+        /// </summary>
+        [Column("CID", TypeName = "numeric(18, 0)")]
+        public decimal? Cid { get; set; }
+
+        [Column("MNFID", TypeName = "numeric(18, 0)")]
+        public decimal? Mnfid { get; set; }
+
+        [Column("PGID", TypeName = "numeric(18, 0)")]
+        public decimal? Pgid { get; set; }
+
+        [StringLength(50)]
+        [Unicode(false)]
+        public string? ProductType { get; set; }
+
+        [StringLength(5)]
+        [Unicode(false)]
+        public string OpenType { get; set; } = null!;
+
+        /// <summary>
+        /// The department id is nullable. Filtering on it leaves out rows without a department.
+        /// </summary>
+        [Column("DepartmentID", TypeName = "numeric(18, 0)")]
+        public decimal? DepartmentId { get; set; }
+
+        [Column(TypeName = "numeric(18, 0)")]
+        public decimal ItemId { get; set; }
+
+        [StringLength(200)]
+        [Unicode(false)]
+        public string? ItemCode { get; set; }
+
+        public string? Itemname { get; set; }
+
+        public double? Srate1 { get; set; }
+
+        public double? Srate2 { get; set; }
+
+        public double? Srate3 { get; set; }
+
+        public double? Srate4 { get; set; }
+
+        public double? Srate5 { get; set; }
+
+        /// <summary>
+        /// Price columns are nullable floats. Treat null as no price, not zero, when computing
+        /// values.
+        /// </summary>
+        [Column("MRP")]
+        public double? Mrp { get; set; }
+
+        [Column("SValue")]
+        public double? Svalue { get; set; }
+
+        [Column("MRPValue")]
+        public double? Mrpvalue { get; set; }
+
+        [StringLength(50)]
+        [Unicode(false)]
+        public string CostCentre { get; set; } = null!;
+
+        [StringLength(50)]
+        [Unicode(false)]
+        public string? BaseBatch { get; set; }
+
+        [Column("ccid", TypeName = "numeric(18, 0)")]
+        public decimal? Ccid { get; set; }
+
+        [StringLength(136)]
+        [Unicode(false)]
+        public string? UnitConve1 { get; set; }
+
+        [StringLength(136)]
+        [Unicode(false)]
+        public string? UnitConve2 { get; set; }
+
+        /// <summary>
+        /// The lowercase column "totalQty" is nullable, unlike in the AceAce and DesP80 variants.
+        /// </summary>
+        [Column("totalQty")]
+        public double? TotalQty { get; set; }
+
+        [Column("QTYUNIT1")]
+        [StringLength(83)]
+        [Unicode(false)]
+        public string? Qtyunit1 { get; set; }
+
+        [Column("QTYUNIT2")]
+        [StringLength(83)]
+        [Unicode(false)]
+        public string? Qtyunit2 { get; set; }
+
+        [Column("QTYUNIT3")]
+        [StringLength(83)]
+        [Unicode(false)]
+        public string? Qtyunit3 { get; set; }
+
+        public double? WeightedAverageCostRate { get; set; }
+
+        /// <summary>
+        /// This maps to the column "Value" by name. It is nullable, so sums must skip or zero the
+        /// nulls.
+        /// </summary>
+        public double? Value { get; set; }
+    }
+}

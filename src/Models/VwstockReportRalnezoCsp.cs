@@ -1,0 +1,91 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Microsoft.EntityFrameworkCore;
+
+namespace ERP54Reports.Models;
+
+[Keyless]
+public partial class VwstockReportRalnezoCsp
+{
+    /// <summary>
+    /// This model is a narrower batch-level stock row with fewer columns. Unlike RALNEZO_A1, its
+    /// ItemId, TotalQty, WeightedAverageCostRate and VAlue are non-nullable, so a null in any of
+    /// them throws on read.
+    /// </summary>
+    [Column("CID", TypeName = "numeric(18, 0)")]
+    public decimal? Cid { get; set; }
+
+    [Column("MNFID", TypeName = "numeric(18, 0)")]
+    public decimal? Mnfid { get; set; }
+
+    [Column("PGID", TypeName = "numeric(18, 0)")]
+    public decimal? Pgid { get; set; }
+
+    [StringLength(50)]
+    [Unicode(false)]
+    public string? ProductType { get; set; }
+
+    [Column(TypeName = "numeric(18, 0)")]
+    public decimal ItemId { get; set; }
+
+    [StringLength(200)]
+    [Unicode(false)]
+    public string? ItemCode { get; set; }
+
+    public string? Itemname { get; set; }
+
+    [StringLength(50)]
+    [Unicode(false)]
+    public string? BaseBatch { get; set; }
+
+    [StringLength(136)]
+    [Unicode(false)]
+    public string? UnitConve1 { get; set; }
+
+    [StringLength(136)]
+    [Unicode(false)]
+    public string? UnitConve2 { get; set; }
+
+    public double TotalQty { get; set; }
+
+    /// <summary>
+    /// The quantity-per-unit columns are text limited to 83 characters.
+    /// </summary>
+    [Column("QTYUNIT1")]
+    [StringLength(83)]
+    [Unicode(false)]
+    public string? Qtyunit1 { get; set; }
+
+    [Column("QTYUNIT2")]
+    [StringLength(83)]
+    [Unicode(false)]
+    public string? Qtyunit2 { get; set; }
+
+    [Column("QTYUNIT3")]
+    [StringLength(83)]
+    [Unicode(false)]
+    public string? Qtyunit3 { get; set; }
+
+    public double WeightedAverageCostRate { get; set; }
+
+    /// <summary>
+    /// The column name "BASEBATCHmRP" is matched exactly by the Column attribute. Keep the casing.
+    /// </summary>
+    [Column("BASEBATCHmRP")]
+    public double? BasebatchmRp { get; set; }
+
+    [Column("vALUE")]
+    public double VAlue { get; set; }
+
+    /// <summary>
+    /// OpenType and CostCentre are non-nullable strings. If the view returns a null for either, EF
+    /// Core fails when materializing the row.
+    /// </summary>
+    [StringLength(5)]
+    [Unicode(false)]
+    public string OpenType { get; set; } = null!;
+
+    [StringLength(50)]
+    [Unicode(false)]
+    public string CostCentre { get; set; } = null!;
+}

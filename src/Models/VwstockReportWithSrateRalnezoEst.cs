@@ -1,0 +1,61 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Microsoft.EntityFrameworkCore;
+
+namespace ERP54Reports.Models
+{
+    /// <summary>
+    /// Keyless read-only view; unlike the variant without Srate it carries sale, purchase and MRP
+    /// rates and a second value column.
+    /// </summary>
+    [Keyless]
+    public class VwstockReportWithSrateRalnezoEst
+    {
+        [Column("CID", TypeName = "numeric(18, 0)")]
+        public decimal? Cid { get; set; }
+        [Column("MNFID", TypeName = "numeric(18, 0)")]
+        public decimal? Mnfid { get; set; }
+        [Column("PGID", TypeName = "numeric(18, 0)")]
+        public decimal? Pgid { get; set; }
+        [StringLength(50)]
+        [Unicode(false)]
+        public string ProductType { get; set; } = null!;
+        [Column(TypeName = "numeric(18, 0)")]
+        public decimal ItemId { get; set; }
+        [StringLength(200)]
+        [Unicode(false)]
+        public string ItemCode { get; set; } = null!;
+        public string? Itemname { get; set; }
+        public double? Srate1 { get; set; }
+        public double? Srate2 { get; set; }
+        public double? Srate3 { get; set; }
+        public double? Srate4 { get; set; }
+        public double? Srate5 { get; set; }
+        [StringLength(50)]
+        [Unicode(false)]
+        public string? BaseBatch { get; set; }
+        [Column("ccid", TypeName = "numeric(18, 0)")]
+        public decimal? Ccid { get; set; }
+        public double? Srate { get; set; }
+        public double? Prate { get; set; }
+        public double? Mrp { get; set; }
+        public double? TotalQty { get; set; }
+        /// <summary>
+        /// Non-nullable double, so a NULL in this column fails materialisation instead of reading
+        /// as zero.
+        /// </summary>
+        [Column("vALUE")]
+        public double VAlue { get; set; }
+        /// <summary>
+        /// Non-nullable like VAlue; the view must never return NULL here.
+        /// </summary>
+        [Column("PVALUE")]
+        public double Pvalue { get; set; }
+        [StringLength(5)]
+        [Unicode(false)]
+        public string OpenType { get; set; }
+        [StringLength(50)]
+        [Unicode(false)]
+        public string CostCentre { get; set; }
+    }
+}

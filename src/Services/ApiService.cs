@@ -1,0 +1,288 @@
+using ERP54Reports.Models;
+using ERP54Reports.Models.MONGODB;
+using ERP54Reports.Models.WorkerServiceModel;
+using Newtonsoft.Json;
+using System.Net.Http.Json;
+using System.Text;
+
+namespace ERP54Reports.Services
+{
+    /// <summary>
+    /// Wraps the remote reporting service. Each call builds its own HttpRequestMessage, so the
+    /// per-call headers (CdyKey, CompanyCode and so on) never stay on the shared HttpClient.
+    /// </summary>
+    public class ApiService
+    {
+        private readonly HttpClient _http;
+        private readonly ILogger<ApiService> _log;
+
+        private readonly string _apiUrl;
+        private readonly string _getCompanyUrl; 
+        private readonly string _endpoint;
+        private readonly string _getTokenUrl;
+        private readonly string _getMongoJsonUrl;
+        /// <summary>
+        /// The URLs come from the Api section of configuration. _endpoint is never assigned here,
+        /// so it stays null.
+        /// </summary>
+        public ApiService(HttpClient http, ILogger<ApiService> log, IConfiguration cfg)
+        {
+            _http = http;
+            _log = log;
+            _apiUrl = cfg["Api:Url"];
+            _getCompanyUrl = cfg["Api:GetCompanyUrl"];
+            _getTokenUrl = cfg["Api:GetTokenUrl"];
+            _getMongoJsonUrl = cfg["Api:GetMongoJsonUrl"];
+        }
+        /// <summary>
+        /// Returns an empty list on a non-success status, an unsuccessful payload or any exception,
+        /// so callers can loop over the result without a null check. The only null that can come
+        /// back is response.Data itself.
+        /// </summary>
+        public async Task<List<PendingDataResponse>?> ExecuteCompanyAsync(CancellationToken token, string cdKey)
+        {
+            try
+            {
+                var url = _getCompanyUrl;
+                _log.LogInformation("Calling API URL: {url}", url);
+
+                var request = new HttpRequestMessage(HttpMethod.Get, url);
+                // Add validates the header name and value, so a cdKey holding a newline throws.
+                // The catch below then turns that into an empty list.
+                request.Headers.Add("CdyKey", cdKey);
+
+
+                var httpResponse = await _http.SendAsync(request, token);
+
+                _log.LogInformation(" Company information",request.Headers,httpResponse);
+
+                if (!httpResponse.IsSuccessStatusCode)
+                {
+                    _log.LogWarning("Company API returned error: " + httpResponse.StatusCode);
+                    return new List<PendingDataResponse>();
+                }
+
+                var json = await httpResponse.Content.ReadAsStringAsync();
+                // The body is wrapped as ApiResponse, and Data is only used when Success is true.
+                var response = JsonConvert.DeserializeObject<ApiResponse<List<PendingDataResponse>>>(json);
+                if (response != null && response.Success)
+                {
+                    var records= response.Data;
+
+                    // If Data is null this line throws, and the catch returns an empty list.
+                    if (records.Count>0) {
+                        _log.LogInformation("Company code received" + records);
+                        return records;
+                    }
+                    else
+                    {
+                        _log.LogInformation($" No data received");
+                        return records;
+                    }
+                }
+                   
+              
+                _log.LogWarning("No company received");
+                return new List<PendingDataResponse>();
+            }
+            catch (Exception ex)
+            {
+                _log.LogError(ex, "Error posting to getcompany API");
+                return new List<PendingDataResponse>();
+            }
+        }
+        /// <summary>
+        /// Same contract as ExecuteCompanyAsync but against Api:Url. Data is returned without a
+        /// count check, so a null Data reaches the caller unchanged.
+        /// </summary>
+        public async Task<List<PendingDataResponse>?> ExecuteDataRequestApiAsync(CancellationToken token,string cdKey)
+        {
+            try
+            {
+                _log.LogInformation("CDKEY received");
+                var url = _apiUrl;
+                var request = new HttpRequestMessage(HttpMethod.Get, url);
+                request.Headers.Add("CdyKey",cdKey);
+
+
+                var httpResponse = await _http.SendAsync(request, token);
+
+
+                _log.LogInformation("information", request.Headers, httpResponse);
+                if (!httpResponse.IsSuccessStatusCode)
+                {
+                    _log.LogWarning("API returned error: " + httpResponse.StatusCode);
+                    return new List<PendingDataResponse>();
+                }
+
+                var json = await httpResponse.Content.ReadAsStringAsync();
+                var response = JsonConvert.DeserializeObject<ApiResponse<List<PendingDataResponse>>>(json);
+
+                if (response != null && response.Success)
+                {
+                    var records= response.Data;
+                    _log.LogInformation($"Records received");
+                    return records;
+                }
+                    
+                _log.LogWarning("No records received");
+                return new List<PendingDataResponse>();
+            }
+            catch(Exception ex)
+            {
+                _log.LogError(ex, "Error posting to datarequestlist API");
+                return new List<PendingDataResponse>();
+            }
+        }
+        /// <summary>
+        /// Returns false on any failure, exceptions included, instead of throwing. The send takes
+        /// no cancellation token, so a shutdown cannot cut it short.
+        /// </summary>
+        public async Task<bool> PostJsonAsync(
+     string url,
+     SalesJsonRequest json,
+     string cdKey,
+     string companycode,
+     TokenResponse token,
+     string vchType,
+     bool isSync)
+        {
+            try
+            {
+                // JsonData is serialized on its own and then embedded as a string, so the final
+                // body holds JSON inside a string field. For example, {"a":1} is sent as
+                // "{\"a\":1}".
+                string jsonDataString = JsonConvert.SerializeObject(json.JsonData);
+                string? _filteredJsonstring = null;
+                // Both a null and an empty FilteredJsonData are sent as null, never as "[]".
+                if (json.FilteredJsonData != null && json.FilteredJsonData.Any())
+                {
+                    _filteredJsonstring = JsonConvert.SerializeObject(json.FilteredJsonData);
+                }
+
+                var bodyObj = new
+                {
+                    Id = json.Id,
+                    JsonData = jsonDataString,
+                    FilteredJsonData=_filteredJsonstring
+                };
+
+                var finalJson = JsonConvert.SerializeObject(bodyObj);
+                var request = new HttpRequestMessage(HttpMethod.Post, url);
+                request.Content = new StringContent(finalJson, Encoding.UTF8, "application/json");
+                // A null token or token.Token throws before sending, and the catch reports it as
+                // false.
+                request.Headers.Authorization =new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token.Token);
+                request.Headers.Add("CdyKey", cdKey);
+                request.Headers.Add("CompanyCode", companycode);
+                request.Headers.Add("VchrType", vchType);
+                // TryAddWithoutValidation is used here, so IsSync goes out as "True" or "False",
+                // the default bool.ToString() text.
+                request.Headers.TryAddWithoutValidation("IsSync", isSync.ToString());
+
+                var resp = await _http.SendAsync(request);
+
+                if (resp.IsSuccessStatusCode)
+                {
+                    _log.LogInformation("JSON posted successfully",vchType);
+                    return true;
+                }
+
+                _log.LogWarning("Upload API Error, Status: {status}", resp.StatusCode);
+                return false;
+            }
+            catch (Exception ex)
+            {
+                _log.LogError(ex, "PostJsonAsync Error");
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Unlike the methods above, this one has no try/catch. Network and header errors reach the
+        /// caller, while a non-success status is only logged.
+        /// </summary>
+        public async Task CallUserCreateApiAsync(UserModel user, string url,string cdKey,string company)
+        {
+            var request = new HttpRequestMessage(HttpMethod.Post, url);
+            request.Headers.Add("CdyKey", cdKey);
+            request.Headers.Add("CompanyCode", company);
+            var json = JsonConvert.SerializeObject(user);
+            request.Content = new StringContent(json, Encoding.UTF8, "application/json");
+
+            var response = await _http.SendAsync(request);
+
+            if (!response.IsSuccessStatusCode)
+            {
+                var error = await response.Content.ReadAsStringAsync();
+                _log.LogError("UserCreate API failed: {Error}", error);
+            }
+            else
+            {
+                _log.LogInformation("User {UserID} synced successfully", user.UserID);
+            }
+        }
+        
+        /// <summary>
+        /// userId is concatenated without URL escaping, so characters such as &amp; or spaces
+        /// change the query. The header names here are lower case; HTTP header names are
+        /// case-insensitive.
+        /// </summary>
+        public async Task<TokenResponse?> GetTokenAsync(string userId, string cdKey, string companyCode)
+        {
+            var url = _getTokenUrl + "?UserID=" + userId;
+          
+
+            var request = new HttpRequestMessage(HttpMethod.Get, url);
+            request.Headers.Add("cdkey",cdKey);
+            request.Headers.Add("companycode",companyCode);
+            // Returns null on a non-success status. Network errors and malformed JSON propagate as
+            // exceptions.
+            var response = await _http.SendAsync(request);
+
+            if (!response.IsSuccessStatusCode)
+            {
+                var error = await response.Content.ReadAsStringAsync();
+                _log.LogError("GetToken failed: {error}", error);
+                return null;
+            }
+
+            var json = await response.Content.ReadAsStringAsync();
+            var tokenResponse = JsonConvert.DeserializeObject<TokenResponse>(json);
+            return tokenResponse;
+        }
+     
+        /// <summary>
+        /// Unlike the other calls, a failed status throws with the response body in the message. A
+        /// missing URL setting becomes "", which fails only when the request is sent.
+        /// </summary>
+        public async Task<string> GetMongoJsonAsync(string companyCode, string cdKey, string vchrType)
+        {
+            var url = _getMongoJsonUrl ?? "";
+
+            var requestBody = new BillRequest
+            {
+                VchrType = vchrType
+            };
+
+            var request = new HttpRequestMessage(HttpMethod.Post, url)
+            {
+                Content = JsonContent.Create(requestBody)
+            };
+
+            request.Headers.Add("CdKey", cdKey);
+            request.Headers.Add("CompanyCode", companyCode);
+
+            var response = await _http.SendAsync(request);
+
+            if (!response.IsSuccessStatusCode)
+            {
+                var error = await response.Content.ReadAsStringAsync();
+                throw new Exception("Mongo API failed: " + error);
+            }
+            // This is always a no-op, because the non-success case already threw above.
+            response.EnsureSuccessStatusCode();
+            return await response.Content.ReadAsStringAsync();
+        }
+    }
+}
