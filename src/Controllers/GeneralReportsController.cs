@@ -9,7 +9,6 @@ using ERP54Reports.Models.ReceiptNoteModel;
 using ERP54Reports.Models.SalesModel;
 using ERP54Reports.Models.SalesReturn;
 using ERP54Reports.Models.StockMonthlyDayBook;
-using ERP54Reports.Models.VGroupModel;
 using Microsoft.AspNetCore.Mvc;
 
 namespace ERP54Reports.Controllers

@@ -1,8 +1,5 @@
 using ERP54Reports.Data;
 using ERP54Reports.Models;
-using ERP54Reports.Models.LeadReport;
-using ERP54Reports.Models.QuotationReport;
-using ERP54Reports.Models.ViewModel;
 using Microsoft.Data.SqlClient;
 using System.Data;
 using System.Reflection;

@@ -3,11 +3,7 @@ using ERP54Reports.Models;
 using Newtonsoft.Json;
 using Swashbuckle.AspNetCore.SwaggerGen;
 using System.Reflection;
-using static ERP54Reports.Models.InvoicePrintModel;
-using static ERP54Reports.Models.PurchaseOrderModel;
-using static ERP54Reports.Models.PurchaseOrderPrintModel;
-using static ERP54Reports.Models.SaleQuotation;
-using static ERP54Reports.Models.SaleStandardReports;
+using ERP54Reports.Models.PurchaseOrderModel;
 
 namespace ERP54Reports.Helpers
 {

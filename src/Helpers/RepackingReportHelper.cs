@@ -1,4 +1,3 @@
-using ERP54Reports.Attributes;
 using ERP54Reports.Models;
 
 namespace ERP54Reports.Helpers

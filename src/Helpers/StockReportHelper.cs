@@ -1,8 +1,5 @@
 using ERP54Reports.Models;
-using ERP54Reports.Models.POSModel;
 using ERP54Reports.Models.StockMonthlyDayBook;
-using ERP54Reports.Models.UI;
-using ERP54Reports.Repositories.SPrepository;
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.VisualBasic;

@@ -7,10 +7,13 @@ public partial class Erp54DbContext : DbContext
     /// <summary>
     /// The connection string is resolved on every OnConfiguring call, so each new context reads the
     /// static ConnectionHelper.CompanyCode at that moment; changing it later does not retarget a
-    /// context that is already configured.
+    /// context that is already configured. Options that came in through the constructor win.
     /// </summary>
     protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
-    => optionsBuilder.UseSqlServer(ConnectionHelper.GetLocalConnectionStringActive(ConnectionHelper.CompanyCode));
+    {
+        if (!optionsBuilder.IsConfigured)
+            optionsBuilder.UseSqlServer(ConnectionHelper.GetLocalConnectionStringActive(ConnectionHelper.CompanyCode));
+    }
     /// <summary>
     /// Each set maps a database view, and the type names keep the view names as they stand,
     /// including company-specific suffixes, so a rename must match the view in the database.

@@ -1,4 +1,5 @@
 using ERP54Reports.Models;
+using User = ERP54Reports.Models.MONGODB.UserModel;
 
 namespace ERP54Reports.Services
 {

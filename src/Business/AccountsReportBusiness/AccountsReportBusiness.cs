@@ -2,8 +2,6 @@ using ERP54Reports.Helpers;
 using ERP54Reports.Models;
 using ERP54Reports.Models.AccountsModel;
 using ERP54Reports.Models.PurchaseModel;
-using ERP54Reports.Models.UI;
-using ERP54Reports.Repositories.SPrepository;
 using ERP54Reports.Services;
 using Microsoft.Data.SqlClient;
 using Newtonsoft.Json;

@@ -1,7 +1,6 @@
 using ERP54Reports.Helpers;
 using ERP54Reports.Models.Company;
 using ERP54Reports.Models.Token;
-using ERP54Reports.Repositories.SPrepository;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Logging;
 using System.Security.Claims;

@@ -1,5 +1,4 @@
 using ERP54Reports.Helpers;
-using ERP54Reports.Models.SqlModel;
 using Microsoft.Data.SqlClient;
 
 namespace ERP54Reports.Business.PurchaseOrderReportBusiness
