@@ -325,12 +325,12 @@ namespace ERP54Reports.Controllers
                     };
 
                     _context.Employees.Add(employee);
+                    await _context.SaveChangesAsync(); // saved at once, so a later duplicate in MongoDB finds it
                     insertedCount++;
                 }
             }
             
 
-            await _context.SaveChangesAsync();
             return Ok($"{insertedCount} new employees synced to SQL Server (duplicates skipped).");
         }
 

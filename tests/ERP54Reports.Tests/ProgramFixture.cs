@@ -4,11 +4,13 @@ using ERP54Reports.Helpers;
 using ERP54Reports.Models.Company;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.Extensions.DependencyInjection;
+using MongoStandIn;
 
 namespace ERP54Reports.Tests;
 
 /// <summary>
-/// The running program on its stand-ins: fresh SQLite databases made by the stand-in tool.
+/// The running program on its stand-ins: fresh SQLite databases made by the stand-in tool,
+/// and an in-memory MongoDB stand-in on a free port.
 /// </summary>
 public sealed class ProgramFixture : IDisposable
 {
@@ -16,10 +18,12 @@ public sealed class ProgramFixture : IDisposable
 
     public string DataFolder { get; } = Path.Combine(Path.GetTempPath(), "erp54-tests-" + Guid.NewGuid().ToString("N"));
     public WebApplicationFactory<Program> Factory { get; }
+    private readonly MongoWireServer _mongo = new(0);
 
     public ProgramFixture()
     {
         StandInDatabases.Create(DataFolder, Company);
+        _mongo.Start();
         Factory = new WebApplicationFactory<Program>().WithWebHostBuilder(builder =>
         {
             builder.UseSetting("Database:Provider", "Sqlite");
@@ -27,6 +31,8 @@ public sealed class ProgramFixture : IDisposable
             builder.UseSetting("ConnectionStrings:Company", $"Data Source={DataFolder}/{{0}}.db");
             builder.UseSetting("ConnectionStrings:Startup", $"Data Source={DataFolder}/startup.db");
             builder.UseSetting("ConnectionStrings:SqlServer", $"Data Source={DataFolder}/app.db");
+            builder.UseSetting("MongoDB:ConnectionString", $"mongodb://127.0.0.1:{_mongo.Port}/?directConnection=true");
+            builder.UseSetting("MongoDB:DatabaseName", "ERP54ReportsTests");
         });
     }
 
@@ -56,6 +62,7 @@ public sealed class ProgramFixture : IDisposable
     public void Dispose()
     {
         Factory.Dispose();
+        _mongo.Dispose();
         Microsoft.Data.Sqlite.SqliteConnection.ClearAllPools();
         Directory.Delete(DataFolder, true);
     }
