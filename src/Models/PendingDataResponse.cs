@@ -11,6 +11,13 @@ namespace ERP54Reports.Models
         /// Holds the string form of the request's ObjectId, for looking the request up again.
         /// </summary>
         public string DataRequestId { get; set; } // Mongo _id
+
+        /// <summary>
+        /// The worker's pending range and voucher type; dates are text, as in FilterConditionModel.
+        /// </summary>
+        public string From_date { get; set; }
+        public string To_date { get; set; }
+        public string DataType { get; set; }
     }
     
 }

@@ -1,3 +1,5 @@
+using ERP54Reports.Models.WorkerServiceModel;
+
 namespace ERP54Reports.Models
 {
     public class SalesJsonRequest
@@ -14,6 +16,13 @@ namespace ERP54Reports.Models
         /// If null, returns all JSON data
         /// </summary>
         public string? FilteredJsonData { get; set; }
+
+        /// <summary>
+        /// The worker's form: which report and collection (id) over which range (filter). It is
+        /// sent with nulls left out, so Id and id never go out together.
+        /// </summary>
+        public FilterValues id { get; set; }
+        public FilterRequest filter { get; set; }
 
     }
 }

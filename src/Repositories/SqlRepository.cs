@@ -1440,6 +1440,53 @@ END";
             await cmd.ExecuteNonQueryAsync();
         }
         /// <summary>
+        /// Records a worker session for one customer on the start-up database and returns its id.
+        /// SQL errors reach the worker as SqlException.
+        /// </summary>
+        public async Task<int> CreateFocus(string description, int customerId)
+        {
+            string query = @"INSERT INTO tblWorkerSession (Description, CustomerId, CreatedDate)
+OUTPUT INSERTED.SessionId VALUES (@Description, @CustomerId, GETDATE())";
+            return Convert.ToInt32(await ExecuteWorkerSqlAsync(query, new() { ["@Description"] = description, ["@CustomerId"] = customerId }));
+        }
+
+        /// <summary>
+        /// A session without a customer, stored with CustomerId 0 as the worker passes it.
+        /// </summary>
+        public Task<int> CreateSessionAsync(string description) => CreateFocus(description, 0);
+
+        public async Task<int> InsertRequestAsync(int customerId, int sessionId, string description, string token)
+        {
+            string query = @"INSERT INTO tblWorkerRequest (SessionId, CustomerId, Description, Token, CreatedDate)
+OUTPUT INSERTED.RequestId VALUES (@SessionId, @CustomerId, @Description, @Token, GETDATE())";
+            return Convert.ToInt32(await ExecuteWorkerSqlAsync(query, new() { ["@SessionId"] = sessionId, ["@CustomerId"] = customerId, ["@Description"] = description, ["@Token"] = token }));
+        }
+
+        /// <summary>
+        /// Adds one progress row per call, so a request keeps the history of its steps.
+        /// </summary>
+        public async Task UpdateProgress(int requestId, int progress, int sessionId, int customerId, string status, string message, string invIds)
+        {
+            string query = @"INSERT INTO tblWorkerProgress (RequestId, SessionId, CustomerId, Progress, Status, Message, InvIds, CreatedDate)
+VALUES (@RequestId, @SessionId, @CustomerId, @Progress, @Status, @Message, @InvIds, GETDATE())";
+            await ExecuteWorkerSqlAsync(query, new() { ["@RequestId"] = requestId, ["@SessionId"] = sessionId, ["@CustomerId"] = customerId, ["@Progress"] = progress, ["@Status"] = status, ["@Message"] = message, ["@InvIds"] = invIds });
+        }
+
+        /// <summary>
+        /// Runs one statement on the start-up database and returns the first column of its first
+        /// row; null values go in as DBNull.
+        /// </summary>
+        private async Task<object?> ExecuteWorkerSqlAsync(string query, Dictionary<string, object?> parameters)
+        {
+            using var conn = new SqlConnection(_DCSconn);
+            using var cmd = new SqlCommand(query, conn);
+            foreach (var p in parameters)
+                cmd.Parameters.AddWithValue(p.Key, p.Value ?? DBNull.Value);
+
+            await conn.OpenAsync();
+            return await cmd.ExecuteScalarAsync();
+        }
+        /// <summary>
         /// Maps a voucher type, case-insensitively, to its table and type id. The ids match the
         /// parentId values used by the report methods. A null type reaches the default arm and
         /// throws.

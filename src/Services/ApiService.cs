@@ -2,6 +2,8 @@ using ERP54Reports.Models;
 using ERP54Reports.Models.MONGODB;
 using ERP54Reports.Models.WorkerServiceModel;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Net.Http.Headers;
 using System.Net.Http.Json;
 using System.Text;
 
@@ -21,6 +23,17 @@ namespace ERP54Reports.Services
         private readonly string _endpoint;
         private readonly string _getTokenUrl;
         private readonly string _getMongoJsonUrl;
+        private readonly string _loginUrl;
+        private readonly string _userName;
+        private readonly string _password;
+        private readonly string _pendingMetaUrl;
+        private readonly string _pendingDataUrl;
+        private readonly string _userUrl;
+        private readonly string _desktopToApiUrl;
+        private readonly string _integrationStatusUrl;
+        // The worker's SalesJsonRequest carries both Id and id; leaving nulls out sends only the
+        // one that is set.
+        private static readonly JsonSerializerSettings _skipNulls = new() { NullValueHandling = NullValueHandling.Ignore };
         /// <summary>
         /// The URLs come from the Api section of configuration. _endpoint is never assigned here,
         /// so it stays null.
@@ -33,6 +46,14 @@ namespace ERP54Reports.Services
             _getCompanyUrl = cfg["Api:GetCompanyUrl"];
             _getTokenUrl = cfg["Api:GetTokenUrl"];
             _getMongoJsonUrl = cfg["Api:GetMongoJsonUrl"];
+            _loginUrl = cfg["Api:LoginUrl"];
+            _userName = cfg["Api:UserName"];
+            _password = cfg["Api:Password"];
+            _pendingMetaUrl = cfg["Api:PendingMetaUrl"];
+            _pendingDataUrl = cfg["Api:PendingDataUrl"];
+            _userUrl = cfg["Api:UserUrl"];
+            _desktopToApiUrl = cfg["Api:DesktopToApiUrl"];
+            _integrationStatusUrl = cfg["Api:IntegrationStatusUrl"];
         }
         /// <summary>
         /// Returns an empty list on a non-success status, an unsuccessful payload or any exception,
@@ -283,6 +304,173 @@ namespace ERP54Reports.Services
             // This is always a no-op, because the non-success case already threw above.
             response.EnsureSuccessStatusCode();
             return await response.Content.ReadAsStringAsync();
+        }
+
+        /// <summary>
+        /// The worker's login with the Api credentials; customerId 0 (the default) is the login
+        /// without a customer. Like GetTokenAsync above, a non-success status gives null, while
+        /// network errors and malformed JSON propagate.
+        /// </summary>
+        public async Task<TokenResponse?> GetTokenAsync(int customerId = 0)
+        {
+            var request = new HttpRequestMessage(HttpMethod.Post, _loginUrl)
+            {
+                Content = JsonContent.Create(new { UserName = _userName, Password = _password, CustomerId = customerId })
+            };
+            var response = await _http.SendAsync(request);
+
+            if (!response.IsSuccessStatusCode)
+            {
+                var error = await response.Content.ReadAsStringAsync();
+                _log.LogError("GetToken failed: {error}", error);
+                return null;
+            }
+
+            var json = await response.Content.ReadAsStringAsync();
+            return JsonConvert.DeserializeObject<TokenResponse>(json);
+        }
+
+        /// <summary>
+        /// A fresh login for one upload; a refusal throws, so the worker skips that group.
+        /// </summary>
+        public async Task<TokenResponse> TokenAttempt(int customerId)
+        {
+            return await GetTokenAsync(customerId) ?? throw new Exception("Login failed for customer " + customerId);
+        }
+
+        public Task<List<PendingMetaResponse>> GetPendingMetaAsync(string token) => GetListAsync<PendingMetaResponse>(_pendingMetaUrl, token);
+
+        public Task<List<PendingDataResponse>> GetPendingDataAsync(string token) => GetListAsync<PendingDataResponse>(_pendingDataUrl, token);
+
+        /// <summary>
+        /// customerId 0 (the default) asks for the users without a customer.
+        /// </summary>
+        public Task<List<UserModel>> GetUserAsync(string token, int customerId = 0) => GetListAsync<UserModel>(_userUrl + "?CustomerId=" + customerId, token);
+
+        /// <summary>
+        /// Unlike GetTokenAsync, a failed login throws, since the worker cannot go on without it.
+        /// </summary>
+        public async Task<string> MongoLogin(string url, string userName, string password)
+        {
+            var json = await PostForStringAsync(url + "/api/auth/login", new { UserName = userName, Password = password }, null);
+            return JsonConvert.DeserializeObject<TokenResponse>(json)?.Token ?? throw new Exception("Mongo login gave no token");
+        }
+
+        /// <summary>
+        /// Asks the Mongo API to load one remote collection over the filter's range; a failed
+        /// status throws.
+        /// </summary>
+        public Task<string> SendSalesJasonResponse(string mongoToken, SalesJsonRequest json, string url, string database)
+        {
+            return PostForStringAsync(url + "/api/data/syncData?database=" + Uri.EscapeDataString(database ?? ""), json, mongoToken);
+        }
+
+        /// <summary>
+        /// Returns the desktop API's JSON array of rows for the filter; a failed status throws.
+        /// </summary>
+        public Task<string> PostdataFromDesktopAsync(string baseUrl, string path, FilterRequest filter) => PostForStringAsync(baseUrl + path, filter, null);
+
+        /// <summary>
+        /// Returns the Mongo API's rows for the filter, flat or wrapped as one JSON string; a
+        /// failed status throws.
+        /// </summary>
+        public Task<string> GetDataFromMongoAsync(string mongoToken, string baseUrl, string path, FilterRequest filter) => PostForStringAsync(baseUrl + path, filter, mongoToken);
+
+        /// <summary>
+        /// Like PostJsonAsync, returns false on any failure instead of throwing.
+        /// </summary>
+        public async Task<bool> DesktopToAPiAsync(SalesJsonRequest json, TokenResponse token)
+        {
+            try
+            {
+                await PostForStringAsync(_desktopToApiUrl, json, token.Token);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                _log.LogError(ex, "DesktopToAPiAsync Error");
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Uploads the merged rows and returns the API's answer text; a failed status throws.
+        /// </summary>
+        public Task<string> PostSqlDataToApiAsync(TokenResponse token, List<JObject> rows, string url) => PostForStringAsync(url, rows, token.Token);
+
+        /// <summary>
+        /// Any failure reads as not authenticated, so the worker waits and tries again.
+        /// </summary>
+        public async Task<IntegrationStatusResponse> GetIntegrationStatusAsync(int customerId)
+        {
+            try
+            {
+                var response = await _http.GetAsync(_integrationStatusUrl + "?CustomerId=" + customerId);
+                if (!response.IsSuccessStatusCode)
+                {
+                    _log.LogWarning("Integration status API returned error: " + response.StatusCode);
+                    return new IntegrationStatusResponse();
+                }
+                var json = await response.Content.ReadAsStringAsync();
+                return JsonConvert.DeserializeObject<IntegrationStatusResponse>(json) ?? new IntegrationStatusResponse();
+            }
+            catch (Exception ex)
+            {
+                _log.LogError(ex, "Error calling integration status API");
+                return new IntegrationStatusResponse();
+            }
+        }
+
+        /// <summary>
+        /// GETs a list wrapped as ApiResponse with the bearer token. Like ExecuteDataRequestApiAsync,
+        /// any failure gives an empty list; a null Data does too.
+        /// </summary>
+        private async Task<List<T>> GetListAsync<T>(string url, string token)
+        {
+            try
+            {
+                var request = new HttpRequestMessage(HttpMethod.Get, url);
+                request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", token);
+                var httpResponse = await _http.SendAsync(request);
+                if (!httpResponse.IsSuccessStatusCode)
+                {
+                    _log.LogWarning("API {url} returned error: {status}", url, httpResponse.StatusCode);
+                    return new List<T>();
+                }
+
+                var json = await httpResponse.Content.ReadAsStringAsync();
+                var response = JsonConvert.DeserializeObject<ApiResponse<List<T>>>(json);
+                if (response != null && response.Success)
+                    return response.Data ?? new List<T>();
+
+                _log.LogWarning("No records received from {url}", url);
+                return new List<T>();
+            }
+            catch (Exception ex)
+            {
+                _log.LogError(ex, "Error calling {url}", url);
+                return new List<T>();
+            }
+        }
+
+        /// <summary>
+        /// POSTs body as JSON (nulls left out), with the bearer token when one is given, and returns
+        /// the answer text. Like GetMongoJsonAsync, a failed status throws with the response body.
+        /// </summary>
+        private async Task<string> PostForStringAsync(string url, object body, string? token)
+        {
+            var request = new HttpRequestMessage(HttpMethod.Post, url)
+            {
+                Content = new StringContent(JsonConvert.SerializeObject(body, _skipNulls), Encoding.UTF8, "application/json")
+            };
+            if (token != null)
+                request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", token);
+
+            var response = await _http.SendAsync(request);
+            var text = await response.Content.ReadAsStringAsync();
+            if (!response.IsSuccessStatusCode)
+                throw new Exception($"API {url} failed: {text}");
+            return text;
         }
     }
 }
