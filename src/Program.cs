@@ -5,9 +5,11 @@ using ERP54Reports.Business.AccountsReportBusiness;
 using ERP54Reports.Business.Authenticate;
 using ERP54Reports.Business.PurchaseOrderReportBusiness;
 using ERP54Reports.Business.SalesOrderReportBusiness;
+using ERP54Reports.Classs;
 using ERP54Reports.Data;
 using ERP54Reports.Helpers;
 using ERP54Reports.Models;
+using ERP54Reports.Repositories;
 using ERP54Reports.Services;
 using Microsoft.AspNetCore.Authentication.JwtBearer;
 using Microsoft.EntityFrameworkCore;
@@ -17,6 +19,7 @@ var builder = WebApplication.CreateBuilder(args);
 var configuration = builder.Configuration;
 
 ConnectionHelper.Configure(configuration);
+MailService.Configure(configuration);
 builder.Logging.AddProvider(new FileLoggerProvider());
 
 // "Database:Provider" picks the engine for every context: SQL Server, or SQLite as its stand-in.
@@ -60,6 +63,9 @@ builder.Services.AddScoped<SalesOrderReportHelper>();
 builder.Services.AddScoped<ISalesOrderReportBusiness, SalesOrderReportBusiness>();
 builder.Services.AddScoped<IJwtTokenService, JwtTokenService>();
 builder.Services.AddScoped<ISalesService, SalesService>();
+builder.Services.AddHttpClient<ApiService>();
+builder.Services.AddScoped<ISqlRepository, SqlRepository>();
+builder.Services.AddHostedService<Worker>();
 
 builder.Services.AddControllers();
 

@@ -233,9 +233,9 @@ namespace ERP54Reports.Classs
                             }
                         }
 
-                        var desktopJson = await _apiService.PostdataFromDesktopAsync("http://desktop-api.example:8700", "/api/FlutterModel/GetSales", filter);
+                        var desktopJson = await _apiService.PostdataFromDesktopAsync(_config["Api:DesktopUrl"], "/api/FlutterModel/GetSales", filter);
 
-                        var mongoJson = await _apiService.GetDataFromMongoAsync(mongoToken,"http://mongo-api.example:3004", "/api/data/getData", filter
+                        var mongoJson = await _apiService.GetDataFromMongoAsync(mongoToken, _config["ApiMongo:Url"], "/api/data/getData", filter
                         );
 
                         // UPLOAD TO API
