@@ -1,4 +1,5 @@
 using ERP54Reports.Models;
+using ERP54Reports.Models.MonthlyDayBook;
 using Microsoft.Data.SqlClient;
 using System.Data;
 
@@ -15,12 +16,61 @@ namespace ERP54Reports.Helpers
         }
 
         /// <summary>
-        /// Reads a named property from a filter object by reflection; a null object, missing
+        /// Reads a named property from the JSON body or a filter object; a null object, missing
         /// property or null value all return an empty string.
         /// </summary>
         private static string GetPropertyValue(dynamic filterData, string propertyName)
         {
-            return filterData?.GetType().GetProperty(propertyName)?.GetValue(filterData)?.ToString() ?? string.Empty;
+            return SalesOrderReportHelper.GetPropertyValue(propertyName, (object)filterData);
+        }
+
+        /// <summary>
+        /// Monthly physical stock totals (voucher type "Physical Stock" of the stock journal view)
+        /// with the change from the previous month, rounded to decimalPlace. Each filter is a
+        /// comma-separated list (empty means no filter, a non-numeric id throws); the tax-class,
+        /// manufacturer and category lists keep vouchers with an item that matches them. Any
+        /// exception is swallowed and the rows built so far are returned.
+        /// </summary>
+        public List<MonthlyDayBook> GetPhysicalStockMonthlyWiseDayBook(int decimalPlace, object filterData)
+        {
+            var monthlyDayBookList = new List<MonthlyDayBook>();
+            try
+            {
+                List<int> Ids(string name) => GetPropertyValue(filterData, name).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+                var ccList = Ids("CCIDValue"); var taxList = Ids("TaxValue"); var taxPercentList = Ids("TaxPercentValue"); var manufacturerList = Ids("ManufacturerValue"); var categoryList = Ids("CategoryValue");
+                var mopList = GetPropertyValue(filterData, "MOPValue").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList();
+                if (!DateTime.TryParse(GetPropertyValue(filterData, "ReportsFromtime"), out var fromDate) || !DateTime.TryParse(GetPropertyValue(filterData, "ReportsTotime"), out var toDate))
+                    throw new FormatException("Invalid date format in filter data.");
+                var itemFilter = taxPercentList.Any() || manufacturerList.Any() || categoryList.Any();
+                var totals = _context.StockJournals.Where(s => s.VchType == "Physical Stock"
+                    && (!ccList.Any() || ccList.Contains((int)s.Ccid!.Value))
+                    && (!mopList.Any() || mopList.Contains(s.Mop!))
+                    && (!taxList.Any() || taxList.Contains((int)s.TaxModeId))
+                    && (!itemFilter || _context.StockJournalItems.Any(i => i.InvId == s.InvId
+                        && (!taxPercentList.Any() || taxPercentList.Contains((int)i.TaxClassId!.Value))
+                        && (!manufacturerList.Any() || manufacturerList.Contains((int)i.MnfId))
+                        && (!categoryList.Any() || categoryList.Contains((int)i.CategoryId))))
+                    && s.InvDate >= fromDate && s.InvDate <= toDate)
+                    .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
+                    .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
+                    .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
+                for (var i = 0; i < totals.Count; i++)
+                {
+                    // The previous entry is the previous month that has vouchers, not always the calendar month before.
+                    var current = totals[i];
+                    var previous = i > 0 ? totals[i - 1] : null;
+                    monthlyDayBookList.Add(new MonthlyDayBook
+                    {
+                        Year = current.Year,
+                        Month = new DateTime(current.Year, current.Month, 1).ToString("MMMM"),
+                        TotalBillAmount = current.TotalBillAmount == null ? null : Math.Round(Convert.ToDouble(current.TotalBillAmount), decimalPlace),
+                        BillAmountDifference = previous == null ? null : Math.Round(Convert.ToDouble(current.TotalBillAmount - previous.TotalBillAmount), decimalPlace),
+                        BillAmountDifferencePercentage = previous == null || previous.TotalBillAmount == 0 ? null : Math.Round(Convert.ToDouble(current.TotalBillAmount - previous.TotalBillAmount) / Convert.ToDouble(previous.TotalBillAmount) * 100, decimalPlace)
+                    });
+                }
+            }
+            catch (Exception) { }
+            return monthlyDayBookList;
         }
     }
 }

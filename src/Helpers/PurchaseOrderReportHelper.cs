@@ -93,11 +93,10 @@ namespace ERP54Reports.Helpers
 
             string GetDynamicStringProperty(string propertyName)
             {
-                // Reads a filter value by property name through reflection, so any object carrying
-                // these names works; a missing property, a null value or null filterData all
-                // become empty, which then means no filter on that field.
-                var value = filterData?.GetType().GetProperty(propertyName)?.GetValue(filterData)?.ToString();
-                return value ?? string.Empty;
+                // Reads a filter value by property name from the JSON body or any object carrying
+                // these names; a missing property, a null value or null filterData all become
+                // empty, which then means no filter on that field.
+                return SalesOrderReportHelper.GetPropertyValue(propertyName, filterData);
             }
         }
         /// <summary>

@@ -1,4 +1,5 @@
 using ERP54Reports.Models;
+using ERP54Reports.Models.ReceiptNoteModel;
 
 namespace ERP54Reports.Helpers
 {
@@ -15,6 +16,55 @@ namespace ERP54Reports.Helpers
         {
             _configuration = configuration;
             _context = context;
+        }
+
+        /// <summary>
+        /// Monthly receipt note totals (voucher type "Receipt Note" of the purchase view) with the
+        /// change from the previous month, rounded to decimalPlace. Each filter is a comma-
+        /// separated list (empty means no filter, a non-numeric id throws); the tax-class,
+        /// manufacturer and category lists keep vouchers with an item that matches them. Any
+        /// exception is swallowed and the rows built so far are returned.
+        /// </summary>
+        public List<ReceiptNoteMonthlyDayBook> GetReceiptNoteMonthlyWiseDayBook(int decimalPlace, object filterData)
+        {
+            var monthlyDayBookList = new List<ReceiptNoteMonthlyDayBook>();
+            try
+            {
+                List<int> Ids(string name) => SalesOrderReportHelper.GetPropertyValue(name, filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+                var ccList = Ids("CCIDValue"); var taxList = Ids("TaxValue"); var taxPercentList = Ids("TaxPercentValue"); var manufacturerList = Ids("ManufacturerValue"); var categoryList = Ids("CategoryValue");
+                var mopList = SalesOrderReportHelper.GetPropertyValue("MOPValue", filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList();
+                if (!DateTime.TryParse(SalesOrderReportHelper.GetPropertyValue("ReportsFromtime", filterData), out var fromDate) || !DateTime.TryParse(SalesOrderReportHelper.GetPropertyValue("ReportsTotime", filterData), out var toDate))
+                    throw new FormatException("Invalid date format in filter data.");
+                var itemFilter = taxPercentList.Any() || manufacturerList.Any() || categoryList.Any();
+                var totals = _context.Purchases.Where(s => s.VchType == "Receipt Note"
+                    && (!ccList.Any() || ccList.Contains((int)s.Ccid!.Value))
+                    && (!mopList.Any() || mopList.Contains(s.Mop!))
+                    && (!taxList.Any() || taxList.Contains((int)s.TaxModeId))
+                    && (!itemFilter || _context.PurchaseItems.Any(i => i.InvId == s.InvId
+                        && (!taxPercentList.Any() || taxPercentList.Contains((int)i.TaxClassId!.Value))
+                        && (!manufacturerList.Any() || manufacturerList.Contains((int)i.MnfId))
+                        && (!categoryList.Any() || categoryList.Contains((int)i.CategoryId))))
+                    && s.InvDate >= fromDate && s.InvDate <= toDate)
+                    .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
+                    .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
+                    .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
+                for (var i = 0; i < totals.Count; i++)
+                {
+                    // The previous entry is the previous month that has vouchers, not always the calendar month before.
+                    var current = totals[i];
+                    var previous = i > 0 ? totals[i - 1] : null;
+                    monthlyDayBookList.Add(new ReceiptNoteMonthlyDayBook
+                    {
+                        Year = current.Year,
+                        Month = new DateTime(current.Year, current.Month, 1).ToString("MMMM"),
+                        TotalBillAmount = current.TotalBillAmount == null ? null : Math.Round(Convert.ToDouble(current.TotalBillAmount), decimalPlace),
+                        BillAmountDifference = previous == null ? null : Math.Round(Convert.ToDouble(current.TotalBillAmount - previous.TotalBillAmount), decimalPlace),
+                        BillAmountDifferencePercentage = previous == null || previous.TotalBillAmount == 0 ? null : Math.Round(Convert.ToDouble(current.TotalBillAmount - previous.TotalBillAmount) / Convert.ToDouble(previous.TotalBillAmount) * 100, decimalPlace)
+                    });
+                }
+            }
+            catch (Exception) { }
+            return monthlyDayBookList;
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Text.Json;
 using ERP54Reports.Models;
 using ERP54Reports.Models.SalesModel;
 using Microsoft.Data.SqlClient;
@@ -96,10 +97,14 @@ namespace ERP54Reports.Helpers
             }
             return monthlyDayBookList;
         }
-        private static string GetPropertyValue(string propertyName, object filterData)
+        internal static string GetPropertyValue(string propertyName, object filterData)
         {
             // A missing filter object, a missing property or a null value becomes an empty string,
-            // which means that filter is not applied.
+            // which means that filter is not applied. A JSON body arrives as a JsonElement, whose
+            // properties are matched by name ignoring case, as ASP.NET Core binds JSON bodies; the
+            // report helpers all read their filters here.
+            if (filterData is JsonElement json)
+                return json.ValueKind != JsonValueKind.Object ? string.Empty : json.EnumerateObject().FirstOrDefault(p => p.Name.Equals(propertyName, StringComparison.OrdinalIgnoreCase)).Value.ToString();
             return filterData?.GetType().GetProperty(propertyName)?.GetValue(filterData)?.ToString() ?? string.Empty;
         }
     }

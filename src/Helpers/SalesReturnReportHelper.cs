@@ -102,5 +102,72 @@ namespace ERP54Reports.Helpers
                         ).ToList();
             return list;
         }
+
+        /// <summary>
+        /// Monthly sales return totals (parent 3) with the change from the previous month, rounded
+        /// to decimalPlace. Any exception is swallowed and the rows built so far are returned.
+        /// </summary>
+        public List<SalesReturnMonthlyDayBook> GetSalesReturnMonthlyWiseDayBook(int decimalPlace, object filterData)
+        {
+            var monthlyDayBookList = new List<SalesReturnMonthlyDayBook>();
+            try
+            {
+                if (!DateTime.TryParse(SalesOrderReportHelper.GetPropertyValue("ReportsFromtime", filterData), out var fromDate) || !DateTime.TryParse(SalesOrderReportHelper.GetPropertyValue("ReportsTotime", filterData), out var toDate))
+                    throw new FormatException("Invalid date format in filter data.");
+                var totals = FilteredReturns(filterData, fromDate, toDate)
+                    .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
+                    .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
+                    .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
+                for (var i = 0; i < totals.Count; i++)
+                {
+                    // The previous entry is the previous month that has invoices, not always the calendar month before.
+                    var current = totals[i];
+                    var previous = i > 0 ? totals[i - 1] : null;
+                    monthlyDayBookList.Add(new SalesReturnMonthlyDayBook
+                    {
+                        Year = current.Year,
+                        Month = new DateTime(current.Year, current.Month, 1).ToString("MMMM"),
+                        TotalBillAmount = current.TotalBillAmount == null ? null : Math.Round(Convert.ToDouble(current.TotalBillAmount), decimalPlace),
+                        BillAmountDifference = previous == null ? null : Math.Round(Convert.ToDouble(current.TotalBillAmount - previous.TotalBillAmount), decimalPlace),
+                        BillAmountDifferencePercentage = previous == null || previous.TotalBillAmount == 0 ? null : Math.Round(Convert.ToDouble(current.TotalBillAmount - previous.TotalBillAmount) / Convert.ToDouble(previous.TotalBillAmount) * 100, decimalPlace)
+                    });
+                }
+            }
+            catch (Exception) { }
+            return monthlyDayBookList;
+        }
+
+        /// <summary>
+        /// The rows of GetAllSalesReturnDayBook for one month (Month is a full English name such as
+        /// "March"), kept to the invoices that pass the filter lists.
+        /// </summary>
+        public List<SalesReturnDayBook> GetSalesReturnDayBook(int Year, string Month, object filterData)
+        {
+            var startDate = new DateTime(Year, DateTime.ParseExact(Month, "MMMM", System.Globalization.CultureInfo.InvariantCulture).Month, 1);
+            var invIds = FilteredReturns(filterData, startDate, startDate.AddMonths(1)).Select(s => (long)s.InvId).ToList();
+            return GetAllSalesReturnDayBook(startDate, startDate.AddMonths(1)).Where(d => invIds.Contains(d.InvId)).ToList();
+        }
+
+        /// <summary>
+        /// Sales returns (parent 3) dated fromDate to toDate, both included, that pass the comma-
+        /// separated filter lists; an empty list is no filter, a non-numeric id throws. The tax-
+        /// class, manufacturer and category lists keep invoices with an item that matches them.
+        /// </summary>
+        private IQueryable<Sale> FilteredReturns(object filterData, DateTime fromDate, DateTime toDate)
+        {
+            List<int> Ids(string name) => SalesOrderReportHelper.GetPropertyValue(name, filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+            var ccList = Ids("CCIDValue"); var taxList = Ids("TaxValue"); var taxPercentList = Ids("TaxPercentValue"); var manufacturerList = Ids("ManufacturerValue"); var categoryList = Ids("CategoryValue");
+            var mopList = SalesOrderReportHelper.GetPropertyValue("MOPValue", filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList();
+            var itemFilter = taxPercentList.Any() || manufacturerList.Any() || categoryList.Any();
+            return _context.Sales.Where(s => s.ParentId == 3
+                && (!ccList.Any() || ccList.Contains((int)s.Ccid!.Value))
+                && (!mopList.Any() || mopList.Contains(s.Mop!))
+                && (!taxList.Any() || taxList.Contains((int)s.TaxModeId))
+                && (!itemFilter || _context.SalesItems.Any(i => i.InvId == s.InvId
+                    && (!taxPercentList.Any() || taxPercentList.Contains((int)i.TaxClassId!.Value))
+                    && (!manufacturerList.Any() || manufacturerList.Contains((int)i.MnfId))
+                    && (!categoryList.Any() || categoryList.Contains((int)i.CategoryId))))
+                && s.InvDate >= fromDate && s.InvDate <= toDate);
+        }
     }
 }
