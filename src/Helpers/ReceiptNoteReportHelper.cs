@@ -30,11 +30,8 @@ namespace ERP54Reports.Helpers
             var monthlyDayBookList = new List<ReceiptNoteMonthlyDayBook>();
             try
             {
-                List<int> Ids(string name) => SalesOrderReportHelper.GetPropertyValue(name, filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
-                var ccList = Ids("CCIDValue"); var taxList = Ids("TaxValue"); var taxPercentList = Ids("TaxPercentValue"); var manufacturerList = Ids("ManufacturerValue"); var categoryList = Ids("CategoryValue");
-                var mopList = SalesOrderReportHelper.GetPropertyValue("MOPValue", filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList();
-                if (!DateTime.TryParse(SalesOrderReportHelper.GetPropertyValue("ReportsFromtime", filterData), out var fromDate) || !DateTime.TryParse(SalesOrderReportHelper.GetPropertyValue("ReportsTotime", filterData), out var toDate))
-                    throw new FormatException("Invalid date format in filter data.");
+                var (ccList, taxList, taxPercentList, manufacturerList, categoryList, mopList) = SalesOrderReportHelper.FilterLists(filterData);
+                var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
                 var itemFilter = taxPercentList.Any() || manufacturerList.Any() || categoryList.Any();
                 var totals = _context.Purchases.Where(s => s.VchType == "Receipt Note"
                     && (!ccList.Any() || ccList.Contains((int)s.Ccid!.Value))
@@ -48,20 +45,8 @@ namespace ERP54Reports.Helpers
                     .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
                     .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
                     .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
-                for (var i = 0; i < totals.Count; i++)
-                {
-                    // The previous entry is the previous month that has vouchers, not always the calendar month before.
-                    var current = totals[i];
-                    var previous = i > 0 ? totals[i - 1] : null;
-                    monthlyDayBookList.Add(new ReceiptNoteMonthlyDayBook
-                    {
-                        Year = current.Year,
-                        Month = new DateTime(current.Year, current.Month, 1).ToString("MMMM"),
-                        TotalBillAmount = current.TotalBillAmount == null ? null : Math.Round(Convert.ToDouble(current.TotalBillAmount), decimalPlace),
-                        BillAmountDifference = previous == null ? null : Math.Round(Convert.ToDouble(current.TotalBillAmount - previous.TotalBillAmount), decimalPlace),
-                        BillAmountDifferencePercentage = previous == null || previous.TotalBillAmount == 0 ? null : Math.Round(Convert.ToDouble(current.TotalBillAmount - previous.TotalBillAmount) / Convert.ToDouble(previous.TotalBillAmount) * 100, decimalPlace)
-                    });
-                }
+                SalesOrderReportHelper.AddMonthlyRows(monthlyDayBookList, totals.Select(x => (x.Year, x.Month, x.TotalBillAmount)), decimalPlace,
+                    (year, month, total, difference, percentage) => new ReceiptNoteMonthlyDayBook { Year = year, Month = month, TotalBillAmount = total, BillAmountDifference = difference, BillAmountDifferencePercentage = percentage });
             }
             catch (Exception) { }
             return monthlyDayBookList;

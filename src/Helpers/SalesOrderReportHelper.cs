@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Numerics;
 using System.Text.Json;
 using ERP54Reports.Models;
 using ERP54Reports.Models.SalesModel;
@@ -106,6 +107,65 @@ namespace ERP54Reports.Helpers
             if (filterData is JsonElement json)
                 return json.ValueKind != JsonValueKind.Object ? string.Empty : json.EnumerateObject().FirstOrDefault(p => p.Name.Equals(propertyName, StringComparison.OrdinalIgnoreCase)).Value.ToString();
             return filterData?.GetType().GetProperty(propertyName)?.GetValue(filterData)?.ToString() ?? string.Empty;
+        }
+
+        /// <summary>
+        /// A comma-separated filter list with empty entries skipped; an empty value is no filter.
+        /// </summary>
+        internal static List<string> FilterValues(string name, object filterData)
+        {
+            return GetPropertyValue(name, filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList();
+        }
+
+        /// <summary>
+        /// A comma-separated id list of the filter; a non-numeric id throws.
+        /// </summary>
+        internal static List<int> FilterIds(string name, object filterData)
+        {
+            return FilterValues(name, filterData).Select(int.Parse).ToList();
+        }
+
+        /// <summary>
+        /// The cost-centre, tax-mode, tax-class, manufacturer and category id lists and the MOP list
+        /// of the filter, read in that order.
+        /// </summary>
+        internal static (List<int> Cc, List<int> Tax, List<int> TaxPercent, List<int> Manufacturer, List<int> Category, List<string> Mop) FilterLists(object filterData)
+        {
+            return (FilterIds("CCIDValue", filterData), FilterIds("TaxValue", filterData), FilterIds("TaxPercentValue", filterData),
+                FilterIds("ManufacturerValue", filterData), FilterIds("CategoryValue", filterData), FilterValues("MOPValue", filterData));
+        }
+
+        /// <summary>
+        /// ReportsFromtime and ReportsTotime of the filter; either one not a date throws FormatException.
+        /// </summary>
+        internal static (DateTime From, DateTime To) FilterDates(object filterData)
+        {
+            if (!DateTime.TryParse(GetPropertyValue("ReportsFromtime", filterData), out var fromDate) || !DateTime.TryParse(GetPropertyValue("ReportsTotime", filterData), out var toDate))
+                throw new FormatException("Invalid date format in filter data.");
+            return (fromDate, toDate);
+        }
+
+        /// <summary>
+        /// Adds a row to rows for each (Year, Month, Total), ordered by year and month: the month's
+        /// full name, the total and its change from the previous entry (the previous month that has
+        /// vouchers, not always the calendar month before), rounded to decimalPlace. Difference and
+        /// percentage are null for the first entry, the percentage also when the previous total is
+        /// zero. Rows are added one by one, so a failure keeps those before it.
+        /// </summary>
+        internal static void AddMonthlyRows<TTotal, TRow>(List<TRow> rows, IEnumerable<(int Year, int Month, TTotal? Total)> totals, int decimalPlace,
+            Func<int, string, double?, double?, double?, TRow> row) where TTotal : struct, INumber<TTotal>
+        {
+            (int Year, int Month, TTotal? Total)? previous = null;
+            foreach (var current in totals)
+            {
+                // Subtracted in the total's own type (double or decimal) before converting, as before.
+                var difference = previous == null ? null : current.Total - previous.Value.Total;
+                rows.Add(row(current.Year, new DateTime(current.Year, current.Month, 1).ToString("MMMM"),
+                    current.Total == null ? null : Math.Round(Convert.ToDouble(current.Total), decimalPlace),
+                    previous == null ? null : Math.Round(Convert.ToDouble(difference), decimalPlace),
+                    previous == null || previous.Value.Total == TTotal.Zero ? null : Math.Round(Convert.ToDouble(difference) / Convert.ToDouble(previous.Value.Total) * 100, decimalPlace)));
+                previous = current;
+            }
         }
     }
 }

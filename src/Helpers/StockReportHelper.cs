@@ -33,8 +33,7 @@ namespace ERP54Reports.Helpers
             var result = new List<StockMonthlyDayBook>();
             try
             {
-                if (!DateTime.TryParse(SalesOrderReportHelper.GetPropertyValue("ReportsFromtime", filterData), out var fromDate) || !DateTime.TryParse(SalesOrderReportHelper.GetPropertyValue("ReportsTotime", filterData), out var toDate))
-                    throw new FormatException("Invalid date format in filter data.");
+                var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
                 result = FilteredStock(filterData, fromDate, toDate)
                     .GroupBy(s => new { s.Itemid, s.Itemname })
                     .Select(g => new { g.Key.Itemid, g.Key.Itemname, TotalQuantity = g.Sum(s => s.TotalQty) })
@@ -76,8 +75,9 @@ namespace ERP54Reports.Helpers
         /// </summary>
         private IQueryable<Vwmsstock> FilteredStock(object filterData, DateTime fromDate, DateTime toDate)
         {
-            List<int> Ids(string name) => SalesOrderReportHelper.GetPropertyValue(name, filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
-            var ccList = Ids("CCIDValue"); var manufacturerList = Ids("ManufacturerValue"); var categoryList = Ids("CategoryValue");
+            var ccList = SalesOrderReportHelper.FilterIds("CCIDValue", filterData);
+            var manufacturerList = SalesOrderReportHelper.FilterIds("ManufacturerValue", filterData);
+            var categoryList = SalesOrderReportHelper.FilterIds("CategoryValue", filterData);
             return _context.Vwmsstocks.Where(s => (!ccList.Any() || ccList.Contains((int)s.Ccid!.Value))
                 && (!manufacturerList.Any() || manufacturerList.Contains((int)s.Mnfid!.Value))
                 && (!categoryList.Any() || categoryList.Contains((int)s.Cid!.Value))
