@@ -115,7 +115,7 @@ namespace ERP54Reports.Helpers
             try
             {
                 var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
-                var totals = FilteredPurchases(filterData, fromDate, toDate)
+                var totals = FilteredPurchases(_context, 2, filterData, fromDate, toDate)
                     .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
                     .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
                     .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
@@ -133,24 +133,25 @@ namespace ERP54Reports.Helpers
         public List<PurchaseDayBook> GetPurchaseDayBook(int Year, string Month, object filterData)
         {
             var startDate = new DateTime(Year, DateTime.ParseExact(Month, "MMMM", System.Globalization.CultureInfo.InvariantCulture).Month, 1);
-            var invIds = FilteredPurchases(filterData, startDate, startDate.AddMonths(1)).Select(s => (long)s.InvId).ToList();
+            var invIds = FilteredPurchases(_context, 2, filterData, startDate, startDate.AddMonths(1)).Select(s => (long)s.InvId).ToList();
             return GetAllPurchaseDayBook(startDate, startDate.AddMonths(1)).Where(d => invIds.Contains(d.InvId)).ToList();
         }
 
         /// <summary>
-        /// Purchases (parent 2) dated fromDate to toDate, both included, that pass the comma-
-        /// separated filter lists; an empty list is no filter, a non-numeric id throws. The tax-
-        /// class, manufacturer and category lists keep invoices with an item that matches them.
+        /// Purchases of parentId (2 purchases, 4 returns) dated fromDate to toDate, both included, that
+        /// pass the comma-separated filter lists; an empty list is no filter, a non-numeric id
+        /// throws. The tax-class, manufacturer and category lists keep invoices with an item that
+        /// matches them.
         /// </summary>
-        private IQueryable<Purchase> FilteredPurchases(object filterData, DateTime fromDate, DateTime toDate)
+        internal static IQueryable<Purchase> FilteredPurchases(Erp54DbContext context, int parentId, object filterData, DateTime fromDate, DateTime toDate)
         {
             var (ccList, taxList, taxPercentList, manufacturerList, categoryList, mopList) = SalesOrderReportHelper.FilterLists(filterData);
             var itemFilter = taxPercentList.Any() || manufacturerList.Any() || categoryList.Any();
-            return _context.Purchases.Where(s => s.ParentId == 2
+            return context.Purchases.Where(s => s.ParentId == parentId
                 && (!ccList.Any() || ccList.Contains((int)s.Ccid!.Value))
                 && (!mopList.Any() || mopList.Contains(s.Mop!))
                 && (!taxList.Any() || taxList.Contains((int)s.TaxModeId))
-                && (!itemFilter || _context.PurchaseItems.Any(i => i.InvId == s.InvId
+                && (!itemFilter || context.PurchaseItems.Any(i => i.InvId == s.InvId
                     && (!taxPercentList.Any() || taxPercentList.Contains((int)i.TaxClassId!.Value))
                     && (!manufacturerList.Any() || manufacturerList.Contains((int)i.MnfId))
                     && (!categoryList.Any() || categoryList.Contains((int)i.CategoryId))))

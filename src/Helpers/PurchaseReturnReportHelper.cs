@@ -111,7 +111,7 @@ namespace ERP54Reports.Helpers
             try
             {
                 var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
-                var totals = FilteredReturns(filterData, fromDate, toDate)
+                var totals = PurchaseReportHelper.FilteredPurchases(_context, 4, filterData, fromDate, toDate)
                     .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
                     .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
                     .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
@@ -129,28 +129,8 @@ namespace ERP54Reports.Helpers
         public List<PurchaseReturnDayBook> GetPurchaseReturnDayBook(int Year, string Month, object filterData)
         {
             var startDate = new DateTime(Year, DateTime.ParseExact(Month, "MMMM", System.Globalization.CultureInfo.InvariantCulture).Month, 1);
-            var invIds = FilteredReturns(filterData, startDate, startDate.AddMonths(1)).Select(s => (long)s.InvId).ToList();
+            var invIds = PurchaseReportHelper.FilteredPurchases(_context, 4, filterData, startDate, startDate.AddMonths(1)).Select(s => (long)s.InvId).ToList();
             return GetAllPurchaseReturnDayBook(startDate, startDate.AddMonths(1)).Where(d => invIds.Contains(d.InvId)).ToList();
-        }
-
-        /// <summary>
-        /// Purchase returns (parent 4) dated fromDate to toDate, both included, that pass the
-        /// comma-separated filter lists; an empty list is no filter, a non-numeric id throws. The
-        /// tax-class, manufacturer and category lists keep invoices with an item that matches them.
-        /// </summary>
-        private IQueryable<Purchase> FilteredReturns(object filterData, DateTime fromDate, DateTime toDate)
-        {
-            var (ccList, taxList, taxPercentList, manufacturerList, categoryList, mopList) = SalesOrderReportHelper.FilterLists(filterData);
-            var itemFilter = taxPercentList.Any() || manufacturerList.Any() || categoryList.Any();
-            return _context.Purchases.Where(s => s.ParentId == 4
-                && (!ccList.Any() || ccList.Contains((int)s.Ccid!.Value))
-                && (!mopList.Any() || mopList.Contains(s.Mop!))
-                && (!taxList.Any() || taxList.Contains((int)s.TaxModeId))
-                && (!itemFilter || _context.PurchaseItems.Any(i => i.InvId == s.InvId
-                    && (!taxPercentList.Any() || taxPercentList.Contains((int)i.TaxClassId!.Value))
-                    && (!manufacturerList.Any() || manufacturerList.Contains((int)i.MnfId))
-                    && (!categoryList.Any() || categoryList.Contains((int)i.CategoryId))))
-                && s.InvDate >= fromDate && s.InvDate <= toDate);
         }
     }
 }

@@ -113,7 +113,7 @@ namespace ERP54Reports.Helpers
             try
             {
                 var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
-                var totals = FilteredReturns(filterData, fromDate, toDate)
+                var totals = SalesReportHelper.FilteredSales(_context, 3, filterData, fromDate, toDate)
                     .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
                     .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
                     .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
@@ -131,28 +131,8 @@ namespace ERP54Reports.Helpers
         public List<SalesReturnDayBook> GetSalesReturnDayBook(int Year, string Month, object filterData)
         {
             var startDate = new DateTime(Year, DateTime.ParseExact(Month, "MMMM", System.Globalization.CultureInfo.InvariantCulture).Month, 1);
-            var invIds = FilteredReturns(filterData, startDate, startDate.AddMonths(1)).Select(s => (long)s.InvId).ToList();
+            var invIds = SalesReportHelper.FilteredSales(_context, 3, filterData, startDate, startDate.AddMonths(1)).Select(s => (long)s.InvId).ToList();
             return GetAllSalesReturnDayBook(startDate, startDate.AddMonths(1)).Where(d => invIds.Contains(d.InvId)).ToList();
-        }
-
-        /// <summary>
-        /// Sales returns (parent 3) dated fromDate to toDate, both included, that pass the comma-
-        /// separated filter lists; an empty list is no filter, a non-numeric id throws. The tax-
-        /// class, manufacturer and category lists keep invoices with an item that matches them.
-        /// </summary>
-        private IQueryable<Sale> FilteredReturns(object filterData, DateTime fromDate, DateTime toDate)
-        {
-            var (ccList, taxList, taxPercentList, manufacturerList, categoryList, mopList) = SalesOrderReportHelper.FilterLists(filterData);
-            var itemFilter = taxPercentList.Any() || manufacturerList.Any() || categoryList.Any();
-            return _context.Sales.Where(s => s.ParentId == 3
-                && (!ccList.Any() || ccList.Contains((int)s.Ccid!.Value))
-                && (!mopList.Any() || mopList.Contains(s.Mop!))
-                && (!taxList.Any() || taxList.Contains((int)s.TaxModeId))
-                && (!itemFilter || _context.SalesItems.Any(i => i.InvId == s.InvId
-                    && (!taxPercentList.Any() || taxPercentList.Contains((int)i.TaxClassId!.Value))
-                    && (!manufacturerList.Any() || manufacturerList.Contains((int)i.MnfId))
-                    && (!categoryList.Any() || categoryList.Contains((int)i.CategoryId))))
-                && s.InvDate >= fromDate && s.InvDate <= toDate);
         }
     }
 }
