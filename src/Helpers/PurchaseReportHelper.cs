@@ -1,3 +1,4 @@
+using System.Linq.Expressions;
 using ERP54Reports.Models;
 using ERP54Reports.Models.PurchaseModel;
 using Microsoft.Data.SqlClient;
@@ -115,7 +116,7 @@ namespace ERP54Reports.Helpers
             try
             {
                 var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
-                var totals = FilteredPurchases(_context, 2, filterData, fromDate, toDate)
+                var totals = FilteredPurchases(_context, s => s.ParentId == 2, filterData, fromDate, toDate)
                     .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
                     .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
                     .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
@@ -133,22 +134,21 @@ namespace ERP54Reports.Helpers
         public List<PurchaseDayBook> GetPurchaseDayBook(int Year, string Month, object filterData)
         {
             var startDate = new DateTime(Year, DateTime.ParseExact(Month, "MMMM", System.Globalization.CultureInfo.InvariantCulture).Month, 1);
-            var invIds = FilteredPurchases(_context, 2, filterData, startDate, startDate.AddMonths(1)).Select(s => (long)s.InvId).ToList();
+            var invIds = FilteredPurchases(_context, s => s.ParentId == 2, filterData, startDate, startDate.AddMonths(1)).Select(s => (long)s.InvId).ToList();
             return GetAllPurchaseDayBook(startDate, startDate.AddMonths(1)).Where(d => invIds.Contains(d.InvId)).ToList();
         }
 
         /// <summary>
-        /// Purchases of parentId (2 purchases, 4 returns) dated fromDate to toDate, both included, that
-        /// pass the comma-separated filter lists; an empty list is no filter, a non-numeric id
-        /// throws. The tax-class, manufacturer and category lists keep invoices with an item that
-        /// matches them.
+        /// Purchases of the given voucher kind (ParentId 2 purchases, 4 returns; or a voucher type name) dated
+        /// fromDate to toDate, both included, that pass the comma-separated filter lists; an empty
+        /// list is no filter, a non-numeric id throws. The tax-class, manufacturer and category
+        /// lists keep invoices with an item that matches them.
         /// </summary>
-        internal static IQueryable<Purchase> FilteredPurchases(Erp54DbContext context, int parentId, object filterData, DateTime fromDate, DateTime toDate)
+        internal static IQueryable<Purchase> FilteredPurchases(Erp54DbContext context, Expression<Func<Purchase, bool>> voucher, object filterData, DateTime fromDate, DateTime toDate)
         {
             var (ccList, taxList, taxPercentList, manufacturerList, categoryList, mopList) = SalesOrderReportHelper.FilterLists(filterData);
             var itemFilter = taxPercentList.Any() || manufacturerList.Any() || categoryList.Any();
-            return context.Purchases.Where(s => s.ParentId == parentId
-                && (!ccList.Any() || ccList.Contains((int)s.Ccid!.Value))
+            return context.Purchases.Where(voucher).Where(s => (!ccList.Any() || ccList.Contains((int)s.Ccid!.Value))
                 && (!mopList.Any() || mopList.Contains(s.Mop!))
                 && (!taxList.Any() || taxList.Contains((int)s.TaxModeId))
                 && (!itemFilter || context.PurchaseItems.Any(i => i.InvId == s.InvId

@@ -111,7 +111,7 @@ namespace ERP54Reports.Helpers
             try
             {
                 var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
-                var totals = PurchaseReportHelper.FilteredPurchases(_context, 4, filterData, fromDate, toDate)
+                var totals = PurchaseReportHelper.FilteredPurchases(_context, s => s.ParentId == 4, filterData, fromDate, toDate)
                     .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
                     .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
                     .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
@@ -129,7 +129,7 @@ namespace ERP54Reports.Helpers
         public List<PurchaseReturnDayBook> GetPurchaseReturnDayBook(int Year, string Month, object filterData)
         {
             var startDate = new DateTime(Year, DateTime.ParseExact(Month, "MMMM", System.Globalization.CultureInfo.InvariantCulture).Month, 1);
-            var invIds = PurchaseReportHelper.FilteredPurchases(_context, 4, filterData, startDate, startDate.AddMonths(1)).Select(s => (long)s.InvId).ToList();
+            var invIds = PurchaseReportHelper.FilteredPurchases(_context, s => s.ParentId == 4, filterData, startDate, startDate.AddMonths(1)).Select(s => (long)s.InvId).ToList();
             return GetAllPurchaseReturnDayBook(startDate, startDate.AddMonths(1)).Where(d => invIds.Contains(d.InvId)).ToList();
         }
     }

@@ -31,18 +31,8 @@ namespace ERP54Reports.Helpers
             var monthlyDayBookList = new List<MonthlyDayBook>();
             try
             {
-                var (ccList, taxList, taxPercentList, manufacturerList, categoryList, mopList) = SalesOrderReportHelper.FilterLists(filterData);
                 var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
-                var itemFilter = taxPercentList.Any() || manufacturerList.Any() || categoryList.Any();
-                var totals = _context.Sales.Where(s => s.VchType == "Quotation"
-                    && (!ccList.Any() || ccList.Contains((int)s.Ccid!.Value))
-                    && (!mopList.Any() || mopList.Contains(s.Mop!))
-                    && (!taxList.Any() || taxList.Contains((int)s.TaxModeId))
-                    && (!itemFilter || _context.SalesItems.Any(i => i.InvId == s.InvId
-                        && (!taxPercentList.Any() || taxPercentList.Contains((int)i.TaxClassId!.Value))
-                        && (!manufacturerList.Any() || manufacturerList.Contains((int)i.MnfId))
-                        && (!categoryList.Any() || categoryList.Contains((int)i.CategoryId))))
-                    && s.InvDate >= fromDate && s.InvDate <= toDate)
+                var totals = SalesReportHelper.FilteredSales(_context, s => s.VchType == "Quotation", filterData, fromDate, toDate)
                     .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
                     .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
                     .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();

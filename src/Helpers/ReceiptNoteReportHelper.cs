@@ -30,18 +30,8 @@ namespace ERP54Reports.Helpers
             var monthlyDayBookList = new List<ReceiptNoteMonthlyDayBook>();
             try
             {
-                var (ccList, taxList, taxPercentList, manufacturerList, categoryList, mopList) = SalesOrderReportHelper.FilterLists(filterData);
                 var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
-                var itemFilter = taxPercentList.Any() || manufacturerList.Any() || categoryList.Any();
-                var totals = _context.Purchases.Where(s => s.VchType == "Receipt Note"
-                    && (!ccList.Any() || ccList.Contains((int)s.Ccid!.Value))
-                    && (!mopList.Any() || mopList.Contains(s.Mop!))
-                    && (!taxList.Any() || taxList.Contains((int)s.TaxModeId))
-                    && (!itemFilter || _context.PurchaseItems.Any(i => i.InvId == s.InvId
-                        && (!taxPercentList.Any() || taxPercentList.Contains((int)i.TaxClassId!.Value))
-                        && (!manufacturerList.Any() || manufacturerList.Contains((int)i.MnfId))
-                        && (!categoryList.Any() || categoryList.Contains((int)i.CategoryId))))
-                    && s.InvDate >= fromDate && s.InvDate <= toDate)
+                var totals = PurchaseReportHelper.FilteredPurchases(_context, s => s.VchType == "Receipt Note", filterData, fromDate, toDate)
                     .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
                     .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
                     .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();

@@ -1,3 +1,4 @@
+using System.Linq.Expressions;
 using ERP54Reports.Models;
 using ERP54Reports.Models.SalesModel;
 using Microsoft.Data.SqlClient;
@@ -111,7 +112,7 @@ namespace ERP54Reports.Helpers
             try
             {
                 var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
-                var totals = FilteredSales(_context, 1, filterData, fromDate, toDate)
+                var totals = FilteredSales(_context, s => s.ParentId == 1, filterData, fromDate, toDate)
                     .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
                     .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
                     .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
@@ -129,22 +130,21 @@ namespace ERP54Reports.Helpers
         public List<SalesDayBook> GetSalesDayBook(int Year, string Month, object filterData)
         {
             var startDate = new DateTime(Year, DateTime.ParseExact(Month, "MMMM", System.Globalization.CultureInfo.InvariantCulture).Month, 1);
-            var invIds = FilteredSales(_context, 1, filterData, startDate, startDate.AddMonths(1)).Select(s => (long)s.InvId).ToList();
+            var invIds = FilteredSales(_context, s => s.ParentId == 1, filterData, startDate, startDate.AddMonths(1)).Select(s => (long)s.InvId).ToList();
             return GetAllSalesDayBook(startDate, startDate.AddMonths(1)).Where(d => invIds.Contains(d.InvId)).ToList();
         }
 
         /// <summary>
-        /// Sales of parentId (1 sales, 3 sales returns) dated fromDate to toDate, both included, that
-        /// pass the comma-separated filter lists; an empty list is no filter, a non-numeric id
-        /// throws. The tax-class, manufacturer and category lists keep invoices with an item that
-        /// matches them.
+        /// Sales of the given voucher kind (ParentId 1 sales, 3 sales returns; or a voucher type name) dated
+        /// fromDate to toDate, both included, that pass the comma-separated filter lists; an empty
+        /// list is no filter, a non-numeric id throws. The tax-class, manufacturer and category
+        /// lists keep invoices with an item that matches them.
         /// </summary>
-        internal static IQueryable<Sale> FilteredSales(Erp54DbContext context, int parentId, object filterData, DateTime fromDate, DateTime toDate)
+        internal static IQueryable<Sale> FilteredSales(Erp54DbContext context, Expression<Func<Sale, bool>> voucher, object filterData, DateTime fromDate, DateTime toDate)
         {
             var (ccList, taxList, taxPercentList, manufacturerList, categoryList, mopList) = SalesOrderReportHelper.FilterLists(filterData);
             var itemFilter = taxPercentList.Any() || manufacturerList.Any() || categoryList.Any();
-            return context.Sales.Where(s => s.ParentId == parentId
-                && (!ccList.Any() || ccList.Contains((int)s.Ccid!.Value))
+            return context.Sales.Where(voucher).Where(s => (!ccList.Any() || ccList.Contains((int)s.Ccid!.Value))
                 && (!mopList.Any() || mopList.Contains(s.Mop!))
                 && (!taxList.Any() || taxList.Contains((int)s.TaxModeId))
                 && (!itemFilter || context.SalesItems.Any(i => i.InvId == s.InvId

@@ -113,7 +113,7 @@ namespace ERP54Reports.Helpers
             try
             {
                 var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
-                var totals = SalesReportHelper.FilteredSales(_context, 3, filterData, fromDate, toDate)
+                var totals = SalesReportHelper.FilteredSales(_context, s => s.ParentId == 3, filterData, fromDate, toDate)
                     .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
                     .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
                     .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
@@ -131,7 +131,7 @@ namespace ERP54Reports.Helpers
         public List<SalesReturnDayBook> GetSalesReturnDayBook(int Year, string Month, object filterData)
         {
             var startDate = new DateTime(Year, DateTime.ParseExact(Month, "MMMM", System.Globalization.CultureInfo.InvariantCulture).Month, 1);
-            var invIds = SalesReportHelper.FilteredSales(_context, 3, filterData, startDate, startDate.AddMonths(1)).Select(s => (long)s.InvId).ToList();
+            var invIds = SalesReportHelper.FilteredSales(_context, s => s.ParentId == 3, filterData, startDate, startDate.AddMonths(1)).Select(s => (long)s.InvId).ToList();
             return GetAllSalesReturnDayBook(startDate, startDate.AddMonths(1)).Where(d => invIds.Contains(d.InvId)).ToList();
         }
     }
