@@ -156,6 +156,7 @@ namespace ERP54Reports.Classs
                     var user = new List<ERP54Reports.Models.MONGODB.UserModel>();
                     DateTime Fdate = default;
                     DateTime Tdate = default;
+                    string Dtype = null;
 
                     // ---------------------------------
                     // GET USERS FROM API
@@ -171,10 +172,9 @@ namespace ERP54Reports.Classs
 
                     // LOGIN TO MONGODB
                     var mongoToken = await apiService.MongoLogin(_config["ApiMongo:Url"], _config["MongoApiCred:UserName"], _config["MongoApiCred:Password"]);
-                    // Pending rows are grouped by date range and only the first row of each group
-                    // is used, so its DataType decides the payment mode and collection for the
-                    // whole range.
-                    var grp = pendingData.GroupBy(x => new { From = x.From_date, To = x.To_date });
+                    // Pending rows are grouped by date range and DataType, and the first row of
+                    // each group decides the payment mode and collection for that group.
+                    var grp = pendingData.GroupBy(x => new { From = x.From_date, To = x.To_date, Type = x.DataType });
                     // Fixed id written to progress rows when a step fails and has no invoice ids
                     // to report.
                     string remoteId = "ffffffff-ffff-ffff-ffff-ffffffffffff";
@@ -192,12 +192,13 @@ namespace ERP54Reports.Classs
                         };
 
                         // Fdate and Tdate start at default, so the first group always enters;
-                        // later groups skip the remote call when their range matches the previous
-                        // group.
-                        if (Fdate != Convert.ToDateTime(p.From_date) || Tdate != Convert.ToDateTime(p.To_date))
+                        // later groups skip the remote call when their range and type match the
+                        // previous group.
+                        if (Fdate != Convert.ToDateTime(p.From_date) || Tdate != Convert.ToDateTime(p.To_date) || Dtype != p.DataType)
                         {
                             Fdate = Convert.ToDateTime(p.From_date);
                             Tdate = Convert.ToDateTime(p.To_date);
+                            Dtype = p.DataType;
 
                             // REMOTE MONGODB CALL
                             if ((p.DataType == "PURCHASE RETURN") || (p.DataType == "SALES RETURN" ))
@@ -339,7 +340,7 @@ namespace ERP54Reports.Classs
                         else
                         {
                             // Cancellation during this delay throws TaskCanceledException, which
-                            // the general catch logs before the loop condition ends the service.
+                            // the general catch logs before the service ends.
                             await Task.Delay(TimeSpan.FromMinutes(5), stoppingToken);
                         }
                     }
@@ -352,8 +353,8 @@ namespace ERP54Reports.Classs
                 }
                 catch (SqlException ex)
                 {
-                    // Loop errors are logged only and the loop starts again immediately, with no
-                    // delay before the next pass.
+                    // Loop errors are logged and the loop waits five minutes before the next
+                    // pass.
                     if (IsDatabaseAccessError(ex))
                     {
                         _log.LogError(ex, "Database connection error");
@@ -362,10 +363,12 @@ namespace ERP54Reports.Classs
                     {
                         _log.LogError(ex, "SQL Exception");
                     }
+                    await Task.Delay(TimeSpan.FromMinutes(5), stoppingToken);
                 }
                 catch (Exception ex)
                 {
                     _log.LogError(ex, "Error");
+                    await Task.Delay(TimeSpan.FromMinutes(5), stoppingToken);
                 }
             }
         }
