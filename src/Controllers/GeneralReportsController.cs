@@ -55,7 +55,7 @@ namespace ERP54Reports.Controllers
         [HttpGet("GetMonthlyWiseDayBook")]
         public IActionResult GetMonthlyWiseDayBook(string ReportName, string CompanyCode, int decimalPlace, bool isErp, object FilterData)
         {
-            if(auth.AuthoriseCompany(HttpContext, CompanyCode) || isErp == true)
+            if(auth.AuthoriseCompany(HttpContext, CompanyCode))
             {
                 IActionResult response = NotFound();
                 switch(ReportName)
@@ -162,7 +162,7 @@ namespace ERP54Reports.Controllers
         [HttpGet("GetMonthlyDetailedReport")]
         public IActionResult GetMonthlyDetailedReport(string ReportName, string CompanyCode,int Year, string Month, bool isErp, object FilterData)
         {
-            if (auth.AuthoriseCompany(HttpContext, CompanyCode) || isErp == true)
+            if (auth.AuthoriseCompany(HttpContext, CompanyCode))
             {
                 IActionResult response = NotFound();
                 switch (ReportName)
@@ -222,7 +222,7 @@ namespace ERP54Reports.Controllers
         [HttpGet("GetAllReport")]
         public IActionResult GetAllReport(string ReportName, string CompanyCode, DateTime fromDate, DateTime toDate,bool isErp)
         {
-            if(auth.AuthoriseCompany(HttpContext, CompanyCode) || isErp == true)
+            if(auth.AuthoriseCompany(HttpContext, CompanyCode))
             {
                 IActionResult response = NotFound();
                 switch (ReportName)

@@ -98,6 +98,7 @@ public class ReportTests(ProgramFixture program)
 
         Assert.Equal(HttpStatusCode.NotFound, (await Get("GetMonthlyWiseDayBook?ReportName=NoSuchReport&decimalPlace=2", Filter)).StatusCode);
         Assert.Equal(HttpStatusCode.Forbidden, (await Get("GetMonthlyWiseDayBook?ReportName=SalesReport&decimalPlace=2", Filter, "OTHER")).StatusCode);
+        Assert.Equal(HttpStatusCode.Forbidden, (await Get("GetMonthlyWiseDayBook?ReportName=SalesReport&decimalPlace=2&isErp=true", Filter, "OTHER")).StatusCode);
         Assert.Equal(HttpStatusCode.NotFound, (await Get("GetMonthlyWiseDayBook?ReportName=SalesReport&decimalPlace=2", new { CCIDValue = "1" })).StatusCode);
     }
 
