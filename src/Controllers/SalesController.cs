@@ -129,12 +129,12 @@ namespace ERP54Reports.Controllers
                 var testRequest = new SalesServiceRequest { ParentID = 0 };
                 var response = await _salesService.GetSalesReportAsync(testRequest);
                 
-                return Ok(new
+                return StatusCode(response.Success ? 200 : 500, new
                 {
                     status = response.Success ? "healthy" : "unhealthy",
                     service = "SalesService",
                     timestamp = DateTime.UtcNow,
-                    databaseConnection = "connected"
+                    databaseConnection = response.Success ? "connected" : "disconnected"
                 });
             }
             catch (Exception ex)

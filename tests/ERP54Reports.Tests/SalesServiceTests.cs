@@ -1,3 +1,4 @@
+using System.Net;
 using System.Net.Http.Json;
 using System.Text.Json;
 
@@ -12,8 +13,11 @@ public class SalesServiceTests(ProgramFixture program)
     [Fact]
     public async Task HealthIsUnhealthyWithoutSqlServer()
     {
-        var health = await program.Factory.CreateClient().GetFromJsonAsync<JsonElement>("api/Sales/health");
+        var response = await program.Factory.CreateClient().GetAsync("api/Sales/health");
+        var health = await response.Content.ReadFromJsonAsync<JsonElement>();
 
+        Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
         Assert.Equal("unhealthy", health.GetProperty("status").GetString());
+        Assert.Equal("disconnected", health.GetProperty("databaseConnection").GetString());
     }
 }
