@@ -1,3 +1,4 @@
+using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using ERP54Reports.Services;
 using ERP54Reports.Classs;
@@ -13,6 +14,7 @@ namespace ERP54Reports.Controllers
             _tokenService = tokenService;
         }
 
+        [Authorize]
         [HttpPost("store-token")]
         public async Task<IActionResult> StoreToken([FromBody] TokenRequest request)
         {
@@ -27,6 +29,7 @@ namespace ERP54Reports.Controllers
             return Ok(createdToken);
         }
 
+        [Authorize]
         [HttpGet("active-tokens")]
         public async Task<IActionResult> GetActiveTokens()
         {

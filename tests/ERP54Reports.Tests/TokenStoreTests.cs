@@ -1,3 +1,4 @@
+using System.Net;
 using System.Net.Http.Json;
 using ERP54Reports.Classs;
 
@@ -9,7 +10,7 @@ public class TokenStoreTests(ProgramFixture program)
     [Fact]
     public async Task StoredTokenIsActiveUntilItExpires()
     {
-        var client = program.Factory.CreateClient();
+        var client = program.ClientFor(ProgramFixture.Company);
         var now = DateTimeOffset.UtcNow;
 
         var stored = await client.PostAsJsonAsync("store-token", new { Token = "live-token", GeneratedTime = now, ExpiryDate = now.AddHours(1) });
@@ -20,5 +21,6 @@ public class TokenStoreTests(ProgramFixture program)
         var active = await client.GetFromJsonAsync<List<JwtToken>>("active-tokens");
         Assert.Contains(active!, t => t.Token == "live-token");
         Assert.DoesNotContain(active!, t => t.Token == "expired-token");
+        Assert.Equal(HttpStatusCode.Unauthorized, (await program.Factory.CreateClient().GetAsync("active-tokens")).StatusCode);
     }
 }

@@ -62,7 +62,7 @@ public class WorkerTests(ProgramFixture program)
         var entry = Assert.Single(logged.Entries, e => e.Category == typeof(Worker).FullName && e.Level == LogLevel.Error);
         Assert.Equal("Internal error occurred starting ERP54.", entry.Message);
         Assert.IsType<HttpRequestException>(entry.Exception);
-        Assert.Equal(HttpStatusCode.OK, (await factory.CreateClient().GetAsync("active-tokens")).StatusCode);
+        Assert.Equal(HttpStatusCode.Unauthorized, (await factory.CreateClient().GetAsync("active-tokens")).StatusCode);
     }
 
     private sealed class LogCapture : ILoggerProvider
