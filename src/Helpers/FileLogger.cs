@@ -13,6 +13,7 @@ namespace ERP54Reports.Helpers
     {
         private readonly string _categoryName;
         private readonly string _basePath;
+        private static readonly object _writeLock = new object();
 
         public FileLogger(string categoryName)
         {
@@ -40,9 +41,12 @@ namespace ERP54Reports.Helpers
                 logMessage += Environment.NewLine + exception;
             }
 
-            // Each call opens, appends to and closes the file; no lock is taken for concurrent
-            // writers.
-            File.AppendAllText(filePath, logMessage + Environment.NewLine);
+            // Each call opens, appends to and closes the file; a shared lock serialises
+            // concurrent writers.
+            lock (_writeLock)
+            {
+                File.AppendAllText(filePath, logMessage + Environment.NewLine);
+            }
         }
     }
 }
