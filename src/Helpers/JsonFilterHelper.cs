@@ -26,7 +26,7 @@ namespace ERP54Reports.Helpers
             // A missing PaymentMode yields null, which later counts as no payment-mode filter, the
             // same as an empty string.
             string paymentMode = filter["PaymentMode"]?.ToString()?.ToUpper() != ""
-                ? filter["PaymentMode"]?.ToString() : "";
+                ? filter["PaymentMode"]?.ToString()?.ToUpper() : "";
 
             string vchType = filter["VchType"]?.ToString()?.ToUpper();
 
@@ -57,8 +57,8 @@ namespace ERP54Reports.Helpers
 
                 if (!string.IsNullOrEmpty(paymentMode))
                 {
-                    // Row Mop is upper-cased but the filter value is not, so a lower-case filter
-                    // matches no rows.
+                    // Row Mop and the filter value are both upper-cased, so the match ignores
+                    // case.
                     var rowMop = row["Mop"]?.ToString()?.ToUpper();
                     if (string.IsNullOrEmpty(rowMop) || rowMop != paymentMode)
                         return false;
