@@ -28,7 +28,6 @@ namespace ERP54Reports.Helpers
             {
                 string ccStr = GetDynamicStringProperty("CCIDValue"), mopStr = GetDynamicStringProperty("MOPValue"), taxStr = GetDynamicStringProperty("TaxValue");
                 string rateStr = GetDynamicStringProperty("TaxPercentValue"), manufacturerStr = GetDynamicStringProperty("ManufacturerValue"), categoryStr = GetDynamicStringProperty("CategoryValue");
-                // empList is parsed but not used by the query.
                 string empStr = GetDynamicStringProperty("EmpValue");
                 // Comma-separated ids; empty entries are dropped, and an empty list turns that
                 // condition off in the query. A value that is not an integer throws inside the try
@@ -55,6 +54,7 @@ namespace ERP54Reports.Helpers
                                   (!taxRateList.Any() || taxRateList.Contains((int)sq.Taxclassid.Value)) &&
                                   (!manufacturerList.Any() || manufacturerList.Contains((int)sq.Mnfid)) &&
                                   (!categoryList.Any() || categoryList.Contains((int)sq.Categoryid.Value)) &&
+                                  (!empList.Any() || empList.Contains((int)s.EmpId)) &&
                                   (s.InvDate >= fromDate && s.InvDate <= toDate)
                             group s by new { Year = s.InvDate.Value.Year, Month = s.InvDate.Value.Month } into g
                             select new

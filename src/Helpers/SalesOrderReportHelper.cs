@@ -54,6 +54,7 @@ namespace ERP54Reports.Helpers
                                      && (!taxPercentList.Any() || taxPercentList.Contains((int)sq.Taxclassid.Value))
                                      && (!manufacturerList.Any() || manufacturerList.Contains((int)sq.Mnfid))
                                      && (!categoryList.Any() || categoryList.Contains((int)sq.Categoryid.Value))
+                                     && (!empList.Any() || empList.Contains((int)s.EmpId))
                                      && s.InvDate >= fromDate
                                      && s.InvDate <= toDate
                                      group s by new { Year = s.InvDate.Value.Year, Month = s.InvDate.Value.Month } into g
