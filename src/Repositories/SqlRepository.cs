@@ -127,8 +127,8 @@ and Application ='InvBizERP54' AND COMPANYCODE='DEMOERP54'
                     int parentId;
 
                     // Matching is case-insensitive. The parentId passed as @ParentID is the
-                    // voucher's parent type id, and it matches the VchTypeID that
-                    // UpdateVoucherStatusAsync stamps for the same voucher type. Sales and sales
+                    // voucher's parent type id, and UpdateVoucherStatusAsync stamps the vouchers
+                    // of the types under the same parent id. Sales and sales
                     // return share one procedure and differ only by this id, as do purchase and
                     // purchase return.
                     switch (vchrType.ToUpper())
@@ -438,7 +438,7 @@ BEGIN
     RankedSales AS (  
         SELECT   
             SalesYear, SalesMonth, TotalBillAmount,  
-            LAG(TotalBillAmount) OVER (ORDER BY SalesYear, SalesMonth) AS PreviousTotalBillAmount,  
+            LAG(TotalBillAmount) OVER (ORDER BY SalesYear, InvDate) AS PreviousTotalBillAmount,  
             InvDate  
         FROM SalesData  
     ),  
@@ -813,7 +813,7 @@ BEGIN
     RankedSales AS (  
         SELECT   
             SalesYear, SalesMonth, TotalBillAmount,  
-            LAG(TotalBillAmount) OVER (ORDER BY SalesYear, SalesMonth) AS PreviousTotalBillAmount,  
+            LAG(TotalBillAmount) OVER (ORDER BY SalesYear, InvDate) AS PreviousTotalBillAmount,  
             InvDate  
         FROM SalesData  
     ),  
@@ -992,7 +992,7 @@ BEGIN
             orderYear,       
             orderMonth,      
             TotalBillAmount,      
-            LAG(TotalBillAmount) OVER (ORDER BY orderYear, orderMonth) AS PreviousTotalBillAmount,      
+            LAG(TotalBillAmount) OVER (ORDER BY orderYear, InvDate) AS PreviousTotalBillAmount,      
             InvDate      
         FROM orderData      
     ),      
@@ -1421,7 +1421,7 @@ END";
         SET AppStatus = 1,
             LastUpdateDate = GETDATE()
         WHERE InvId IN ({string.Join(",", paramNames)})
-        AND VchTypeID = @VchTypeID
+        AND VchTypeID IN (SELECT VchTypeId FROM tblVchType WHERE ParentId = @VchTypeID OR (@VchTypeID = 1 AND ParentId = 44))
     ";
 
 
