@@ -218,7 +218,7 @@ namespace ERP54Reports.Classs
 
                                 try
                                 {
-                                    await apiService.SendSalesJasonResponse(mongoToken, salejson, _config["ApiMongo:Url"], _config["MongoApiCred:RemoteDatabase"]);
+                                    await apiService.SendSalesJsonResponse(mongoToken, salejson, _config["ApiMongo:Url"], _config["MongoApiCred:RemoteDatabase"]);
                                 }
                                 catch (Exception ex)
                                 {
@@ -234,7 +234,7 @@ namespace ERP54Reports.Classs
                             }
                         }
 
-                        var desktopJson = await _apiService.PostdataFromDesktopAsync(_config["Api:DesktopUrl"], "/api/FlutterModel/GetSales", filter);
+                        var desktopJson = await _apiService.PostDataFromDesktopAsync(_config["Api:DesktopUrl"], "/api/FlutterModel/GetSales", filter);
 
                         var mongoJson = await _apiService.GetDataFromMongoAsync(mongoToken, _config["ApiMongo:Url"], "/api/data/getData", filter
                         );
@@ -266,7 +266,7 @@ namespace ERP54Reports.Classs
                                 // DataType check narrows this call.
                                 if (customerId != 0 && !string.IsNullOrEmpty(p.DataType))
                                 {
-                                    await apiService.DesktopToAPiAsync(salesequest, tokenResponse);
+                                    await apiService.DesktopToApiAsync(salesequest, tokenResponse);
                                 }
 
                                 // Upload attempt — requires successful login

@@ -360,7 +360,7 @@ namespace ERP54Reports.Services
         /// Asks the Mongo API to load one remote collection over the filter's range; a failed
         /// status throws.
         /// </summary>
-        public Task<string> SendSalesJasonResponse(string mongoToken, SalesJsonRequest json, string url, string database)
+        public Task<string> SendSalesJsonResponse(string mongoToken, SalesJsonRequest json, string url, string database)
         {
             return PostForStringAsync(url + "/api/data/syncData?database=" + Uri.EscapeDataString(database ?? ""), json, mongoToken);
         }
@@ -368,7 +368,7 @@ namespace ERP54Reports.Services
         /// <summary>
         /// Returns the desktop API's JSON array of rows for the filter; a failed status throws.
         /// </summary>
-        public Task<string> PostdataFromDesktopAsync(string baseUrl, string path, FilterRequest filter) => PostForStringAsync(baseUrl + path, filter, null);
+        public Task<string> PostDataFromDesktopAsync(string baseUrl, string path, FilterRequest filter) => PostForStringAsync(baseUrl + path, filter, null);
 
         /// <summary>
         /// Returns the Mongo API's rows for the filter, flat or wrapped as one JSON string; a
@@ -379,7 +379,7 @@ namespace ERP54Reports.Services
         /// <summary>
         /// Like PostJsonAsync, returns false on any failure instead of throwing.
         /// </summary>
-        public async Task<bool> DesktopToAPiAsync(SalesJsonRequest json, TokenResponse token)
+        public async Task<bool> DesktopToApiAsync(SalesJsonRequest json, TokenResponse token)
         {
             try
             {
@@ -388,7 +388,7 @@ namespace ERP54Reports.Services
             }
             catch (Exception ex)
             {
-                _log.LogError(ex, "DesktopToAPiAsync Error");
+                _log.LogError(ex, "DesktopToApiAsync Error");
                 return false;
             }
         }

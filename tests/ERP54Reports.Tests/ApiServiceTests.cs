@@ -83,11 +83,11 @@ public class ApiServiceTests
         Assert.Equal("m-1", await api.MongoLogin("http://localhost:3004", "mongo", "pw"));
         _answer = "[]";
 
-        Assert.Equal("[]", await api.PostdataFromDesktopAsync("http://localhost:8700", "/api/FlutterModel/GetSales", Filter));
+        Assert.Equal("[]", await api.PostDataFromDesktopAsync("http://localhost:8700", "/api/FlutterModel/GetSales", Filter));
         await api.GetDataFromMongoAsync("m-1", "http://localhost:3004", "/api/data/getData", Filter);
-        await api.SendSalesJasonResponse("m-1", request, "http://localhost:3004", "remote");
+        await api.SendSalesJsonResponse("m-1", request, "http://localhost:3004", "remote");
         await api.PostSqlDataToApiAsync(new TokenResponse { Token = "u-1" }, new List<JObject> { header }, "http://localhost/upload");
-        Assert.True(await api.DesktopToAPiAsync(request, new TokenResponse { Token = "u-1" }));
+        Assert.True(await api.DesktopToApiAsync(request, new TokenResponse { Token = "u-1" }));
 
         Assert.Equal(new[]
         {
@@ -100,7 +100,7 @@ public class ApiServiceTests
         }, _sent.Select(s => $"{s.Request.RequestUri} {s.Request.Headers.Authorization} {s.Body}"));
         Assert.All(_sent, s => Assert.Equal(HttpMethod.Post, s.Request.Method));
         _status = HttpStatusCode.BadGateway;
-        Assert.False(await api.DesktopToAPiAsync(request, new TokenResponse { Token = "u-1" }));
+        Assert.False(await api.DesktopToApiAsync(request, new TokenResponse { Token = "u-1" }));
     }
 
     [Theory]
@@ -116,9 +116,9 @@ public class ApiServiceTests
         Func<Task> act = call switch
         {
             "login" => () => api.MongoLogin("http://localhost:3004", "mongo", "pw"),
-            "desktop" => () => api.PostdataFromDesktopAsync("http://localhost:8700", "/api/FlutterModel/GetSales", Filter),
+            "desktop" => () => api.PostDataFromDesktopAsync("http://localhost:8700", "/api/FlutterModel/GetSales", Filter),
             "mongo" => () => api.GetDataFromMongoAsync("m-1", "http://localhost:3004", "/api/data/getData", Filter),
-            "send" => () => api.SendSalesJasonResponse("m-1", new SalesJsonRequest(), "http://localhost:3004", "remote"),
+            "send" => () => api.SendSalesJsonResponse("m-1", new SalesJsonRequest(), "http://localhost:3004", "remote"),
             _ => () => api.PostSqlDataToApiAsync(new TokenResponse(), new List<JObject>(), "http://localhost/upload"),
         };
 
