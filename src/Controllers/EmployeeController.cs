@@ -300,7 +300,7 @@ namespace ERP54Reports.Controllers
 
 
         [HttpPost("SyncToSql")]
-        public async Task<IActionResult> SyncToSqlSyncToSql()
+        public async Task<IActionResult> SyncToSql()
         {
             var mongoEmployees = await _mongoCollection.Find(_ => true).ToListAsync();
 
