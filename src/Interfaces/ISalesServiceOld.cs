@@ -5,7 +5,7 @@ namespace ERP54Reports.Interfaces
     /// <summary>
     /// Sales report contract returning either typed rows or the same report as a JSON string.
     /// </summary>
-    public interface ISalesServiceoLD
+    public interface ISalesServiceOld
     {
         Task<List<SalesData>> GetSalesReportAsync(SalesServiceRequest request);
         Task<string> GetSalesReportJsonAsync(SalesServiceRequest request);
