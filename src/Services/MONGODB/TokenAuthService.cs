@@ -6,7 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
-namespace ERP54Reports.Services.MONODB
+namespace ERP54Reports.Services.MONGODB
 {
     public class TokenAuthService
     {
