@@ -21,15 +21,15 @@ public class EmployeeTests(ProgramFixture program)
     public async Task J7_SqlCrud()
     {
         var added = await Read<Added<SqlEmployee>>(await _client.PostAsJsonAsync("api/Employee/AddToSql",
-            new { Name = "J7 Asha", Position = "Clerk", Salary = 1200m }));
+            new { Name = "Asha", Position = "Clerk", Salary = 1200m }));
         var url = $"api/Employee/GetFromSql/{added.Employee.Id}";
         Assert.Contains(await Get<SqlEmployee[]>("api/Employee/GetAllFromSql"), e => e.Id == added.Employee.Id);
-        Assert.Equal("J7 Asha", (await Get<SqlEmployee>(url)).Name);
+        Assert.Equal("Asha", (await Get<SqlEmployee>(url)).Name);
 
         var updated = await _client.PutAsJsonAsync($"api/Employee/UpdateInSql/{added.Employee.Id}",
-            new { Name = "J7 Asha", Position = "Manager", Salary = 2000m });
+            new { Name = "Asha", Position = "Manager", Salary = 2000m });
         Assert.Equal(HttpStatusCode.OK, updated.StatusCode);
-        Assert.Equal(new SqlEmployee(added.Employee.Id, "J7 Asha", "Manager", 2000m), await Get<SqlEmployee>(url));
+        Assert.Equal(new SqlEmployee(added.Employee.Id, "Asha", "Manager", 2000m), await Get<SqlEmployee>(url));
 
         Assert.Equal(HttpStatusCode.OK, (await _client.DeleteAsync($"api/Employee/DeleteFromSql/{added.Employee.Id}")).StatusCode);
         Assert.Equal(HttpStatusCode.NotFound, (await _client.GetAsync(url)).StatusCode);
@@ -39,17 +39,17 @@ public class EmployeeTests(ProgramFixture program)
     public async Task J8_MongoCrud_WithoutAnIdInTheBody()
     {
         var added = await Read<Added<MongoEmployee>>(await _client.PostAsJsonAsync("api/Employee/AddToMongo",
-            new { Name = "J8 Ravi", Position = "Clerk", Salary = 1500m }));
+            new { Name = "Ravi", Position = "Clerk", Salary = 1500m }));
         var id = added.Employee.Id;
         Assert.Matches("^[0-9a-f]{24}$", id);
         Assert.Contains(await Get<MongoEmployee[]>("api/Employee/GetAllFromMongo"), e => e.Id == id);
         Assert.Contains(await Get<MongoEmployee[]>("api/Employee/FromMongo"), e => e.Id == id);
-        Assert.Equal("J8 Ravi", (await Get<MongoEmployee>($"api/Employee/GetFromMongo/{id}")).Name);
+        Assert.Equal("Ravi", (await Get<MongoEmployee>($"api/Employee/GetFromMongo/{id}")).Name);
 
         var updated = await _client.PutAsJsonAsync($"api/Employee/UpdateInMongo/{id}",
-            new { Name = "J8 Ravi", Position = "Lead", Salary = 2500m });
+            new { Name = "Ravi", Position = "Lead", Salary = 2500m });
         Assert.Equal(HttpStatusCode.OK, updated.StatusCode);
-        Assert.Equal(new MongoEmployee(id, "J8 Ravi", "Lead", 2500m), await Get<MongoEmployee>($"api/Employee/GetFromMongo/{id}"));
+        Assert.Equal(new MongoEmployee(id, "Ravi", "Lead", 2500m), await Get<MongoEmployee>($"api/Employee/GetFromMongo/{id}"));
 
         Assert.Equal(HttpStatusCode.OK, (await _client.DeleteAsync($"api/Employee/DeleteFromMongo/{id}")).StatusCode);
         Assert.Equal(HttpStatusCode.NotFound, (await _client.GetAsync($"api/Employee/GetFromMongo/{id}")).StatusCode);
@@ -82,14 +82,14 @@ public class EmployeeTests(ProgramFixture program)
         foreach (var sync in new[] { "SyncToMongo", "SyncToMongoALL", "SyncToSql" })
             Assert.Equal(HttpStatusCode.NotFound, (await _client.PostAsync($"api/Employee/{sync}", null)).StatusCode);
 
-        await _client.PostAsJsonAsync("api/Employee/AddToSql", new { Name = "J9 Anu", Position = "Clerk", Salary = 1000m });
+        await _client.PostAsJsonAsync("api/Employee/AddToSql", new { Name = "Anu", Position = "Clerk", Salary = 1000m });
         Assert.Equal("1 employees synced to MongoDB.", await Sync("SyncToMongo"));
-        Assert.StartsWith("0 new", await Sync("SyncToMongoALL")); // J9 Anu/Clerk is in MongoDB already
-        await _client.PostAsJsonAsync("api/Employee/AddToSql", new { Name = "J9 Anu", Position = "Manager", Salary = 3000m });
+        Assert.StartsWith("0 new", await Sync("SyncToMongoALL")); // Anu/Clerk is in MongoDB already
+        await _client.PostAsJsonAsync("api/Employee/AddToSql", new { Name = "Anu", Position = "Manager", Salary = 3000m });
         Assert.StartsWith("1 new", await Sync("SyncToMongoALL")); // same name, other position: not a duplicate
 
         for (var i = 0; i < 2; i++) // the same employee twice in MongoDB
-            await _client.PostAsJsonAsync("api/Employee/AddToMongo", new { Name = "J9 Bala", Position = "Clerk", Salary = 1100m });
+            await _client.PostAsJsonAsync("api/Employee/AddToMongo", new { Name = "Bala", Position = "Clerk", Salary = 1100m });
         Assert.StartsWith("1 new", await Sync("SyncToSql"));
         Assert.StartsWith("0 new", await Sync("SyncToSql"));
         Assert.Equal(3, (await Get<SqlEmployee[]>("api/Employee/GetAllFromSql")).Length);
