@@ -250,7 +250,7 @@ namespace ERP54Reports.Classs
                                 var tokenResponse = await apiService.TokenAttempt(customerId);
 
                                 // Local SQL attempt — only if customerId and type are provided
-                                SalesJsonRequest salesequest = new SalesJsonRequest()
+                                SalesJsonRequest salesRequest = new SalesJsonRequest()
                                 {
                                     id = new FilterValues
                                     {
@@ -266,7 +266,7 @@ namespace ERP54Reports.Classs
                                 // DataType check narrows this call.
                                 if (customerId != 0 && !string.IsNullOrEmpty(p.DataType))
                                 {
-                                    await apiService.DesktopToApiAsync(salesequest, tokenResponse);
+                                    await apiService.DesktopToApiAsync(salesRequest, tokenResponse);
                                 }
 
                                 // Upload attempt — requires successful login
