@@ -78,7 +78,7 @@ namespace ERP54Reports.Helpers
             {
                 // On failure the exception message is placed in Token and both times equal now, so
                 // callers must not treat Token as a valid token without checking.
-                var tokenModel = new TokenModel { Token = ex.Message.ToString(), GeneratedTime = DateTime.Now, ExpiryDate = DateTime.Now };
+                var tokenModel = new TokenModel { Token = ex.Message, GeneratedTime = DateTime.Now, ExpiryDate = DateTime.Now };
                 return tokenModel;
             }
         }
