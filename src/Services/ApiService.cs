@@ -257,8 +257,15 @@ namespace ERP54Reports.Services
             var request = new HttpRequestMessage(HttpMethod.Get, url);
             request.Headers.Add("cdkey",cdKey);
             request.Headers.Add("companycode",companyCode);
-            // Returns null on a non-success status. Network errors and malformed JSON propagate as
-            // exceptions.
+            return await SendForTokenAsync(request);
+        }
+
+        /// <summary>
+        /// Returns null on a non-success status. Network errors and malformed JSON propagate as
+        /// exceptions.
+        /// </summary>
+        private async Task<TokenResponse?> SendForTokenAsync(HttpRequestMessage request)
+        {
             var response = await _http.SendAsync(request);
 
             if (!response.IsSuccessStatusCode)
@@ -317,17 +324,7 @@ namespace ERP54Reports.Services
             {
                 Content = JsonContent.Create(new { UserName = _userName, Password = _password, CustomerId = customerId })
             };
-            var response = await _http.SendAsync(request);
-
-            if (!response.IsSuccessStatusCode)
-            {
-                var error = await response.Content.ReadAsStringAsync();
-                _log.LogError("GetToken failed: {error}", error);
-                return null;
-            }
-
-            var json = await response.Content.ReadAsStringAsync();
-            return JsonConvert.DeserializeObject<TokenResponse>(json);
+            return await SendForTokenAsync(request);
         }
 
         /// <summary>
