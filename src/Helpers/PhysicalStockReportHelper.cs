@@ -52,7 +52,7 @@ namespace ERP54Reports.Helpers
                     .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
                     .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
                 SalesOrderReportHelper.AddMonthlyRows(monthlyDayBookList, totals.Select(x => (x.Year, x.Month, x.TotalBillAmount)), decimalPlace,
-                    (year, month, total, difference, percentage) => new MonthlyDayBook { Year = year, Month = month, TotalBillAmount = total, BillAmountDifference = difference, BillAmountDifferencePercentage = percentage });
+                    SalesOrderReportHelper.MonthlyDayBookRow);
             }
             catch (Exception) { }
             return monthlyDayBookList;

@@ -147,6 +147,13 @@ namespace ERP54Reports.Helpers
         }
 
         /// <summary>
+        /// The plain monthly day-book row that AddMonthlyRows builds for the voucher kinds without
+        /// a row type of their own.
+        /// </summary>
+        internal static Models.MonthlyDayBook.MonthlyDayBook MonthlyDayBookRow(int year, string month, double? total, double? difference, double? percentage) =>
+            new() { Year = year, Month = month, TotalBillAmount = total, BillAmountDifference = difference, BillAmountDifferencePercentage = percentage };
+
+        /// <summary>
         /// Adds a row to rows for each (Year, Month, Total), ordered by year and month: the month's
         /// full name, the total and its change from the previous entry (the previous month that has
         /// vouchers, not always the calendar month before), rounded to decimalPlace. Difference and
