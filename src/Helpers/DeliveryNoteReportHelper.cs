@@ -29,7 +29,7 @@ namespace ERP54Reports.Helpers
         /// change from the previous month, rounded to decimalPlace. Each filter is a comma-
         /// separated list (empty means no filter, a non-numeric id throws); the tax-class,
         /// manufacturer and category lists keep vouchers with an item that matches them. Any
-        /// exception is swallowed and the rows built so far are returned.
+        /// exception is passed on to the caller.
         /// </summary>
         public List<DeliveryNoteMonthlyDayBook> GetDeliveryNoteMonthlyWiseDayBook(int decimalPlace, object filterData)
         {
@@ -44,7 +44,7 @@ namespace ERP54Reports.Helpers
                 SalesOrderReportHelper.AddMonthlyRows(monthlyDayBookList, totals.Select(x => (x.Year, x.Month, x.TotalBillAmount)), decimalPlace,
                     (year, month, total, difference, percentage) => new DeliveryNoteMonthlyDayBook { Year = year, Month = month, TotalBillAmount = total, BillAmountDifference = difference, BillAmountDifferencePercentage = percentage });
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             return monthlyDayBookList;
         }
     }

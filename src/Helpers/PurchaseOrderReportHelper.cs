@@ -18,8 +18,7 @@ namespace ERP54Reports.Helpers
         }
         /// <summary>
         /// Monthly purchase totals with the change from the previous month, rounded to
-        /// decimalPlace. Any exception is swallowed and the rows built so far are returned, so an
-        /// empty list can mean either no data or failed input.
+        /// decimalPlace. Any exception is passed on to the caller.
         /// </summary>
         public List<PurchaseOrderMonthlyDayBook> GetPurchaseOrderMonthlyWiseDayBook(int decimalPlace, object filterData)
         {
@@ -30,8 +29,7 @@ namespace ERP54Reports.Helpers
                 string rateStr = GetDynamicStringProperty("TaxPercentValue"), manufacturerStr = GetDynamicStringProperty("ManufacturerValue"), categoryStr = GetDynamicStringProperty("CategoryValue");
                 string empStr = GetDynamicStringProperty("EmpValue");
                 // Comma-separated ids; empty entries are dropped, and an empty list turns that
-                // condition off in the query. A value that is not an integer throws inside the try
-                // and the method returns an empty list.
+                // condition off in the query. A value that is not an integer throws to the caller.
                 var ccList = ccStr.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
                 var mopList = mopStr.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList();
                 var taxList = taxStr.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
@@ -40,8 +38,7 @@ namespace ERP54Reports.Helpers
                 var categoryList = categoryStr.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
                 var empList = empStr.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
                 string strFromDate = GetDynamicStringProperty("ReportsFromtime"), strToDate = GetDynamicStringProperty("ReportsTotime");
-                // Both dates are required; an empty or unparsable value throws and, through the
-                // catch, yields an empty list.
+                // Both dates are required; an empty or unparsable value throws to the caller.
                 if (!DateTime.TryParse(strFromDate, out DateTime fromDate) || !DateTime.TryParse(strToDate, out DateTime toDate))
                 {
                     throw new FormatException("Invalid date format in filter data.");
@@ -88,7 +85,7 @@ namespace ERP54Reports.Helpers
                     });
                 }
             }
-            catch (Exception ex){ }
+            catch (Exception) { throw; }
             return result;
 
             string GetDynamicStringProperty(string propertyName)

@@ -108,7 +108,7 @@ namespace ERP54Reports.Helpers
 
         /// <summary>
         /// Monthly purchase totals (parent 2) with the change from the previous month, rounded to
-        /// decimalPlace. Any exception is swallowed and the rows built so far are returned.
+        /// decimalPlace. Any exception is passed on to the caller.
         /// </summary>
         public List<PurchaseMonthlyDayBook> GetPurchaseMonthlyWiseDayBook(int decimalPlace, object filterData)
         {
@@ -123,7 +123,7 @@ namespace ERP54Reports.Helpers
                 SalesOrderReportHelper.AddMonthlyRows(monthlyDayBookList, totals.Select(x => (x.Year, x.Month, x.TotalBillAmount)), decimalPlace,
                     (year, month, total, difference, percentage) => new PurchaseMonthlyDayBook { Year = year, Month = month, TotalBillAmount = total, BillAmountDifference = difference, BillAmountDifferencePercentage = percentage });
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             return monthlyDayBookList;
         }
 

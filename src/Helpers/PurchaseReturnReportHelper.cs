@@ -102,8 +102,7 @@ namespace ERP54Reports.Helpers
 
         /// <summary>
         /// Monthly purchase return totals (parent 4) with the change from the previous month,
-        /// rounded to decimalPlace. Any exception is swallowed and the rows built so far are
-        /// returned.
+        /// rounded to decimalPlace. Any exception is passed on to the caller.
         /// </summary>
         public List<PurchaseReturnMonthlyDayBook> GetPurchaseReturnMonthlyWiseDayBook(int decimalPlace, object filterData)
         {
@@ -118,7 +117,7 @@ namespace ERP54Reports.Helpers
                 SalesOrderReportHelper.AddMonthlyRows(monthlyDayBookList, totals.Select(x => (x.Year, x.Month, x.TotalBillAmount)), decimalPlace,
                     (year, month, total, difference, percentage) => new PurchaseReturnMonthlyDayBook { Year = year, Month = month, TotalBillAmount = total, BillAmountDifference = difference, BillAmountDifferencePercentage = percentage });
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             return monthlyDayBookList;
         }
 

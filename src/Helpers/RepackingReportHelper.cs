@@ -21,8 +21,7 @@ namespace ERP54Reports.Helpers
         /// Monthly repacking totals (the repacking view) with the change from the previous month,
         /// rounded to decimalPlace. Each filter is a comma-separated list (empty means no filter, a
         /// non-numeric id throws); the tax-class, manufacturer and category lists keep vouchers
-        /// with an item that matches them. Any exception is swallowed and the rows built so far are
-        /// returned.
+        /// with an item that matches them. Any exception is passed on to the caller.
         /// </summary>
         public List<MonthlyDayBook> GetRepackingMonthlyWiseDayBook(int decimalPlace, object filterData)
         {
@@ -46,7 +45,7 @@ namespace ERP54Reports.Helpers
                 SalesOrderReportHelper.AddMonthlyRows(monthlyDayBookList, totals.Select(x => (x.Year, x.Month, x.TotalBillAmount)), decimalPlace,
                     SalesOrderReportHelper.MonthlyDayBookRow);
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             return monthlyDayBookList;
         }
     }

@@ -28,8 +28,7 @@ namespace ERP54Reports.Helpers
             try
             {
                 // Each filter is a comma-separated list where empty entries are skipped. A
-                // non-numeric entry makes int.Parse throw, and the empty catch then returns an
-                // empty result.
+                // non-numeric entry makes int.Parse throw to the caller.
                 var ccList = GetPropertyValue("CCIDValue",filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
                 var mopList = GetPropertyValue("MOPValue",filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList();
                 var taxList = GetPropertyValue("TaxValue",filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
@@ -39,8 +38,7 @@ namespace ERP54Reports.Helpers
                 var empList = GetPropertyValue("EmpValue", filterData).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
                 var FromDateStr = GetPropertyValue("ReportsFromtime", filterData);
                 var ToDateStr = GetPropertyValue("ReportsTotime", filterData);
-                // Both dates must parse. Otherwise the exception is swallowed and an empty list
-                // comes back.
+                // Both dates must parse; otherwise a FormatException goes to the caller.
                 if (!DateTime.TryParse(FromDateStr, out var fromDate) || !DateTime.TryParse(ToDateStr, out var toDate))
                     throw new FormatException("Invalid date format in filter data.");
 
@@ -96,6 +94,7 @@ namespace ERP54Reports.Helpers
             }
             catch (Exception)
             {
+                throw;
             }
             return monthlyDayBookList;
         }

@@ -104,7 +104,7 @@ namespace ERP54Reports.Helpers
 
         /// <summary>
         /// Monthly sales totals (parent 1) with the change from the previous month, rounded to
-        /// decimalPlace. Any exception is swallowed and the rows built so far are returned.
+        /// decimalPlace. Any exception is passed on to the caller.
         /// </summary>
         public List<SalesMonthlyDayBook> GetSalesMonthlyWiseDayBook(int decimalPlace, object filterData)
         {
@@ -119,7 +119,7 @@ namespace ERP54Reports.Helpers
                 SalesOrderReportHelper.AddMonthlyRows(monthlyDayBookList, totals.Select(x => (x.Year, x.Month, x.TotalBillAmount)), decimalPlace,
                     (year, month, total, difference, percentage) => new SalesMonthlyDayBook { Year = year, Month = month, TotalBillAmount = total, BillAmountDifference = difference, BillAmountDifferencePercentage = percentage });
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             return monthlyDayBookList;
         }
 

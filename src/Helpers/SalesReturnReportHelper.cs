@@ -105,7 +105,7 @@ namespace ERP54Reports.Helpers
 
         /// <summary>
         /// Monthly sales return totals (parent 3) with the change from the previous month, rounded
-        /// to decimalPlace. Any exception is swallowed and the rows built so far are returned.
+        /// to decimalPlace. Any exception is passed on to the caller.
         /// </summary>
         public List<SalesReturnMonthlyDayBook> GetSalesReturnMonthlyWiseDayBook(int decimalPlace, object filterData)
         {
@@ -120,7 +120,7 @@ namespace ERP54Reports.Helpers
                 SalesOrderReportHelper.AddMonthlyRows(monthlyDayBookList, totals.Select(x => (x.Year, x.Month, x.TotalBillAmount)), decimalPlace,
                     (year, month, total, difference, percentage) => new SalesReturnMonthlyDayBook { Year = year, Month = month, TotalBillAmount = total, BillAmountDifference = difference, BillAmountDifferencePercentage = percentage });
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             return monthlyDayBookList;
         }
 

@@ -26,7 +26,7 @@ namespace ERP54Reports.Helpers
         /// <summary>
         /// The stock quantity of each item summed over the filter's date range (ReportsFromtime to
         /// ReportsTotime, both included) from vwmsstock, rounded to a whole quantity. Any exception
-        /// is swallowed and an empty list is returned.
+        /// is passed on to the caller.
         /// </summary>
         public List<StockMonthlyDayBook> GetStockMonthlyWiseDayBook(int decimalPlace, object filterData)
         {
@@ -41,7 +41,7 @@ namespace ERP54Reports.Helpers
                     .Select(x => new StockMonthlyDayBook { ItemCode = (int)x.Itemid, ItemName = x.Itemname, TotalQuantity = x.TotalQuantity == null ? null : (int)Math.Round(x.TotalQuantity.Value) })
                     .ToList();
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             return result;
         }
 

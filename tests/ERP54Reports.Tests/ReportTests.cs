@@ -102,6 +102,17 @@ public class ReportTests(ProgramFixture program)
         Assert.Equal(HttpStatusCode.NotFound, (await Get("GetMonthlyWiseDayBook?ReportName=SalesReport&decimalPlace=2", new { CCIDValue = "1" })).StatusCode);
     }
 
+    [Fact]
+    public void MonthlyReportsPassOnAFilterTheyCannotReadInsteadOfAnEmptyList()
+    {
+        Seed("Order", null);
+        var unreadable = new { CCIDValue = "1,x", ReportsFromtime = "2024-01-01", ReportsTotime = "2024-02-29" };
+
+        program.With<ERP54Reports.Business.ISalesOrderReportBusiness>(b => Assert.Throws<FormatException>(() => b.salesOrderMonthlyDayBooks(2, unreadable)));
+        program.With<ERP54Reports.Business.IPurchaseOrderReportBusiness>(b => Assert.Throws<FormatException>(() => b.purchaseOrderMonthlyDayBooks(2, unreadable)));
+        program.With<ERP54Reports.Business.ISalesReportBusiness>(b => Assert.Throws<FormatException>(() => b.SalesMonthlyDayBooks(2, unreadable)));
+    }
+
     // GET with the filter as its JSON body, as the controller takes it.
     private Task<HttpResponseMessage> Get(string path, object filter, string company = ProgramFixture.Company) =>
         program.ClientFor(company).SendAsync(new HttpRequestMessage(HttpMethod.Get, $"api/GeneralReports/{path}&CompanyCode={ProgramFixture.Company}")
