@@ -210,13 +210,12 @@ and Application ='InvBizERP54' AND COMPANYCODE='DEMOERP54'
 
             catch (SqlException ex) when (ex.Number == 2812)
             {
-                // This name comes from the worker-report mapping, so the procedure created here is
-                // the _WorkerReport one for the type, not the _Report procedure named in the
-                // switch above. The mapping is also case-sensitive, unlike the ToUpper switch. A
-                // lower-case type, or JOB CARD, RECEIPT or PAYMENT, falls to its default and
-                // throws. That exception leaves the method, because the later catch clauses of the
-                // same try never see exceptions thrown from inside a catch block.
-                var spName = GetStoredProcedureName(vchrType);
+                // The missing _Report procedure named in the switch above is created from the
+                // type's worker-report script. The mapping is case-sensitive, unlike the ToUpper
+                // switch. A lower-case type, or JOB CARD, RECEIPT or PAYMENT, falls to its default
+                // and throws. That exception leaves the method, because the later catch clauses of
+                // the same try never see exceptions thrown from inside a catch block.
+                var spName = GetStoredProcedureName(vchrType).Replace("_WorkerReport", "_Report");
                 _log.LogWarning("{SpName} not found for Company {Company}. Creating dynamically...", spName, companyCode);
 
                 await CreateStoredProcedureAsync(spName, vchrType, companyCode);
@@ -358,13 +357,13 @@ and Application ='InvBizERP54' AND COMPANYCODE='DEMOERP54'
             }
         }
         /// <summary>
-        /// Runs the whole script as one batch. CREATE OR ALTER PROCEDURE must be the first
-        /// statement of its batch, so nothing may be placed before it in the script. Leading
-        /// whitespace is allowed.
+        /// Runs the type's script as one batch, naming the procedure spName. CREATE OR ALTER
+        /// PROCEDURE must be the first statement of its batch, so nothing may be placed before it
+        /// in the script. Leading whitespace is allowed.
         /// </summary>
         private async Task CreateStoredProcedureAsync(string spName, string voucherType, string companyCode)
         {
-            string spBody = GetStoredProcedureScript(spName, voucherType);
+            string spBody = GetStoredProcedureScript(spName, voucherType).Replace(GetStoredProcedureName(voucherType), spName);
            var _connString = ConnectionHelper.GetLocalConnectionStringActive(companyCode);
             using (var connection = new SqlConnection(_connString))
             using (var command = new SqlCommand(spBody, connection))
