@@ -113,17 +113,13 @@ namespace ERP54Reports.Helpers
         public List<PurchaseMonthlyDayBook> GetPurchaseMonthlyWiseDayBook(int decimalPlace, object filterData)
         {
             var monthlyDayBookList = new List<PurchaseMonthlyDayBook>();
-            try
-            {
-                var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
-                var totals = FilteredPurchases(_context, s => s.ParentId == 2, filterData, fromDate, toDate)
-                    .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
-                    .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
-                    .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
-                SalesOrderReportHelper.AddMonthlyRows(monthlyDayBookList, totals.Select(x => (x.Year, x.Month, x.TotalBillAmount)), decimalPlace,
-                    (year, month, total, difference, percentage) => new PurchaseMonthlyDayBook { Year = year, Month = month, TotalBillAmount = total, BillAmountDifference = difference, BillAmountDifferencePercentage = percentage });
-            }
-            catch (Exception) { throw; }
+            var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
+            var totals = FilteredPurchases(_context, s => s.ParentId == 2, filterData, fromDate, toDate)
+                .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
+                .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
+                .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
+            SalesOrderReportHelper.AddMonthlyRows(monthlyDayBookList, totals.Select(x => (x.Year, x.Month, x.TotalBillAmount)), decimalPlace,
+                (year, month, total, difference, percentage) => new PurchaseMonthlyDayBook { Year = year, Month = month, TotalBillAmount = total, BillAmountDifference = difference, BillAmountDifferencePercentage = percentage });
             return monthlyDayBookList;
         }
 

@@ -29,17 +29,13 @@ namespace ERP54Reports.Helpers
         public List<MonthlyDayBook> GetQuotationMonthlyWiseDayBook(int decimalPlace, object filterData)
         {
             var monthlyDayBookList = new List<MonthlyDayBook>();
-            try
-            {
-                var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
-                var totals = SalesReportHelper.FilteredSales(_context, s => s.VchType == "Quotation", filterData, fromDate, toDate)
-                    .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
-                    .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
-                    .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
-                SalesOrderReportHelper.AddMonthlyRows(monthlyDayBookList, totals.Select(x => (x.Year, x.Month, x.TotalBillAmount)), decimalPlace,
-                    SalesOrderReportHelper.MonthlyDayBookRow);
-            }
-            catch (Exception) { throw; }
+            var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
+            var totals = SalesReportHelper.FilteredSales(_context, s => s.VchType == "Quotation", filterData, fromDate, toDate)
+                .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
+                .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
+                .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
+            SalesOrderReportHelper.AddMonthlyRows(monthlyDayBookList, totals.Select(x => (x.Year, x.Month, x.TotalBillAmount)), decimalPlace,
+                SalesOrderReportHelper.MonthlyDayBookRow);
             return monthlyDayBookList;
         }
     }

@@ -26,26 +26,22 @@ namespace ERP54Reports.Helpers
         public List<MonthlyDayBook> GetRepackingMonthlyWiseDayBook(int decimalPlace, object filterData)
         {
             var monthlyDayBookList = new List<MonthlyDayBook>();
-            try
-            {
-                var (ccList, taxList, taxPercentList, manufacturerList, categoryList, mopList) = SalesOrderReportHelper.FilterLists(filterData);
-                var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
-                var itemFilter = taxPercentList.Any() || manufacturerList.Any() || categoryList.Any();
-                var totals = _context.Repackings.Where(s => (!ccList.Any() || ccList.Contains((int)s.Ccid!.Value))
-                    && (!mopList.Any() || mopList.Contains(s.Mop!))
-                    && (!taxList.Any() || taxList.Contains((int)s.TaxModeId))
-                    && (!itemFilter || _context.RepackingItems.Any(i => i.InvId == s.InvId
-                        && (!taxPercentList.Any() || taxPercentList.Contains((int)i.TaxClassId!.Value))
-                        && (!manufacturerList.Any() || manufacturerList.Contains((int)i.MnfId))
-                        && (!categoryList.Any() || categoryList.Contains((int)i.CategoryId))))
-                    && s.InvDate >= fromDate && s.InvDate <= toDate)
-                    .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
-                    .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
-                    .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
-                SalesOrderReportHelper.AddMonthlyRows(monthlyDayBookList, totals.Select(x => (x.Year, x.Month, x.TotalBillAmount)), decimalPlace,
-                    SalesOrderReportHelper.MonthlyDayBookRow);
-            }
-            catch (Exception) { throw; }
+            var (ccList, taxList, taxPercentList, manufacturerList, categoryList, mopList) = SalesOrderReportHelper.FilterLists(filterData);
+            var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
+            var itemFilter = taxPercentList.Any() || manufacturerList.Any() || categoryList.Any();
+            var totals = _context.Repackings.Where(s => (!ccList.Any() || ccList.Contains((int)s.Ccid!.Value))
+                && (!mopList.Any() || mopList.Contains(s.Mop!))
+                && (!taxList.Any() || taxList.Contains((int)s.TaxModeId))
+                && (!itemFilter || _context.RepackingItems.Any(i => i.InvId == s.InvId
+                    && (!taxPercentList.Any() || taxPercentList.Contains((int)i.TaxClassId!.Value))
+                    && (!manufacturerList.Any() || manufacturerList.Contains((int)i.MnfId))
+                    && (!categoryList.Any() || categoryList.Contains((int)i.CategoryId))))
+                && s.InvDate >= fromDate && s.InvDate <= toDate)
+                .GroupBy(s => new { s.InvDate!.Value.Year, s.InvDate.Value.Month })
+                .Select(g => new { g.Key.Year, g.Key.Month, TotalBillAmount = g.Sum(s => s.BillAmt) })
+                .OrderBy(x => x.Year).ThenBy(x => x.Month).ToList();
+            SalesOrderReportHelper.AddMonthlyRows(monthlyDayBookList, totals.Select(x => (x.Year, x.Month, x.TotalBillAmount)), decimalPlace,
+                SalesOrderReportHelper.MonthlyDayBookRow);
             return monthlyDayBookList;
         }
     }

@@ -31,17 +31,13 @@ namespace ERP54Reports.Helpers
         public List<StockMonthlyDayBook> GetStockMonthlyWiseDayBook(int decimalPlace, object filterData)
         {
             var result = new List<StockMonthlyDayBook>();
-            try
-            {
-                var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
-                result = FilteredStock(filterData, fromDate, toDate)
-                    .GroupBy(s => new { s.Itemid, s.Itemname })
-                    .Select(g => new { g.Key.Itemid, g.Key.Itemname, TotalQuantity = g.Sum(s => s.TotalQty) })
-                    .AsEnumerable().OrderBy(x => x.Itemid)
-                    .Select(x => new StockMonthlyDayBook { ItemCode = (int)x.Itemid, ItemName = x.Itemname, TotalQuantity = x.TotalQuantity == null ? null : (int)Math.Round(x.TotalQuantity.Value) })
-                    .ToList();
-            }
-            catch (Exception) { throw; }
+            var (fromDate, toDate) = SalesOrderReportHelper.FilterDates(filterData);
+            result = FilteredStock(filterData, fromDate, toDate)
+                .GroupBy(s => new { s.Itemid, s.Itemname })
+                .Select(g => new { g.Key.Itemid, g.Key.Itemname, TotalQuantity = g.Sum(s => s.TotalQty) })
+                .AsEnumerable().OrderBy(x => x.Itemid)
+                .Select(x => new StockMonthlyDayBook { ItemCode = (int)x.Itemid, ItemName = x.Itemname, TotalQuantity = x.TotalQuantity == null ? null : (int)Math.Round(x.TotalQuantity.Value) })
+                .ToList();
             return result;
         }
 
