@@ -105,7 +105,6 @@ public class ReportTests(ProgramFixture program)
     [Fact]
     public void MonthlyReportsPassOnAFilterTheyCannotReadInsteadOfAnEmptyList()
     {
-        Seed("Order", null);
         var unreadable = new { CCIDValue = "1,x", ReportsFromtime = "2024-01-01", ReportsTotime = "2024-02-29" };
 
         program.With<ERP54Reports.Business.ISalesOrderReportBusiness>(b => Assert.Throws<FormatException>(() => b.salesOrderMonthlyDayBooks(2, unreadable)));
